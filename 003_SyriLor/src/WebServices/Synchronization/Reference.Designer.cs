@@ -1,0 +1,5 @@
+namespace SyriLor.WebServices.Synchronization {
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+}
