@@ -76,7 +76,7 @@ namespace SyriLor {
             }
 
             //Read Recipe Image
-            string imagenReceta = userId + "-" + deviceId + "-" + recipeId + ".png";
+            string imagenReceta = userId + "-" + deviceId + "-" + recipeId + ".PNG";
             string completePath = Path.Combine(recipeImagesFolder, imagenReceta);
 
             if (Path.GetFileName(imagenReceta) == imagenReceta && File.Exists(completePath)) {

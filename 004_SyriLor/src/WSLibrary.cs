@@ -5,7 +5,7 @@ using System.Xml;
 using System.IO;
 using System.Data.OleDb;
 using SACommon;
-using SyriLor.Resources;
+using Resources;
 
 namespace SyriLor
 {
@@ -365,7 +365,7 @@ namespace SyriLor
             byte[] PictureData = Convert.FromBase64String(imageData);
             string imageFileName = userId.ToString() + "-" + deviceId
                 + "-" + recipeId.ToString() + ".PNG";
-            string imageName = DestinyPath + "\\" + imageFileName;
+            string imageName = Path.Combine(DestinyPath, imageFileName);
             string returnVal;
 
             // Cambiado en la version RMS, para que no mande mensaje cuando no hay imagen.
