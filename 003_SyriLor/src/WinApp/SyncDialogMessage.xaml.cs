@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using SyriLor.Localization;
 using Resources;
 using System.Xml;
 

@@ -11,7 +11,6 @@ using SyriLor;
 using SyriLor.WinApp;
 using SyriLor.WebServices;
 using System.Windows;
-using SyriLor.Localization;
 
 
 #region Clase SyncElement

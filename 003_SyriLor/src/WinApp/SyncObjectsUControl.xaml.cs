@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
 using System.Windows.Input;
-using ReLi.Commons.Synchronization;
 
 namespace SyriLor.WinApp {
     /// <summary>

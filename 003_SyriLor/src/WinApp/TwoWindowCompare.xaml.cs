@@ -61,6 +61,8 @@ namespace SyriLor.WinApp
                     if(xNode.HasChildNodes){
                         foreach(XmlNode childNode in xNode.ChildNodes)
                         {
+                            // The recipe picture (Img) is Base64 data with no label: it is not shown.
+                            if (childNode.Name == "Img") continue;
                             System.Windows.Controls.TreeViewItem tviNode = new System.Windows.Controls.TreeViewItem();
                             if(childNode.HasChildNodes){
                                 //Try to avoid Name1 for same node
