@@ -374,11 +374,9 @@ namespace DataConnection
             }
             finally
             {
-                // The connection is closed and disposed after every command. The next GetDataTable
-                // or ExecuteCommand on the same instance uses this disposed object, so
-                // SetConnection must be called again before reuse.
+                // The connection is closed, not disposed, after every command, so the next
+                // GetDataTable or ExecuteCommand on the same instance opens it again.
                 _connection.Close();
-                _connection.Dispose();
             }
             return result;
         }
