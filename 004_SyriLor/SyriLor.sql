@@ -1,5 +1,6 @@
 -- Database of the recipe services: the tables and columns 004_SyriLor's SQL uses.
--- Ids are Long Integers (32-bit), the estimates Integers (16-bit, read with GetInt16).
+-- Ids are Long Integers (32-bit), the estimates Integers (16-bit, read with GetInt16); dates are
+-- kept as the M/D/YYYY text 004 writes.
 
 CREATE TABLE Users (
     UserId INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -9,7 +10,7 @@ CREATE TABLE Users (
     Email2 TEXT,
     Email3 TEXT,
     Email4 TEXT,
-    LastAccess DATETIME
+    LastAccess TEXT
 );
 
 CREATE TABLE Recipes (
@@ -23,7 +24,7 @@ CREATE TABLE Recipes (
     EstimatedCaloriesServing SMALLINT,
     Preparation TEXT,
     Language TEXT,
-    SharedDate DATETIME,
+    SharedDate TEXT,
     SyncVersion INTEGER,
     PRIMARY KEY (RecipeId, DeviceId, UserId)
 );
@@ -54,7 +55,7 @@ CREATE TABLE SharedRecipes (
     Language TEXT,
     Approved BIT,
     Nickname TEXT,
-    SharedDate DATETIME,
+    SharedDate TEXT,
     Suggestion BIT,
     NotDuplicated BIT
 );

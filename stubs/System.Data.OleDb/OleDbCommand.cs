@@ -27,7 +27,12 @@ namespace System.Data.OleDb
             return value is long ? (object)checked((int)(long)value) : value;
         }
 
-        public OleDbDataReader ExecuteReader() { return new OleDbDataReader(Build().ExecuteReader()); }
+        public OleDbDataReader ExecuteReader()
+        {
+            SQLiteDataReader reader = Build().ExecuteReader();
+            connection.Readers.Add(reader);
+            return new OleDbDataReader(reader);
+        }
 
         private SQLiteCommand Build()
         {

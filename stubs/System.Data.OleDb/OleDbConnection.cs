@@ -1,5 +1,6 @@
 // Stand-in for the Windows-only OleDb provider: it hands the work on to SQLite, opening the file
 // named by the connection string's Data Source (an Access string's Provider is ignored).
+using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.SQLite;
 
@@ -8,6 +9,8 @@ namespace System.Data.OleDb
     public sealed class OleDbConnection : IDisposable
     {
         internal readonly SQLiteConnection Inner;
+        // Closing the connection closes its readers, as OleDb does; an open SQLite reader would keep the file locked.
+        internal readonly List<SQLiteDataReader> Readers = new List<SQLiteDataReader>();
 
         public OleDbConnection(string connectionString)
         {
@@ -17,9 +20,19 @@ namespace System.Data.OleDb
 
         public void Open() { Inner.Open(); }
 
-        public void Close() { Inner.Close(); }
+        public void Close()
+        {
+            foreach (SQLiteDataReader reader in Readers)
+                reader.Close();
+            Readers.Clear();
+            Inner.Close();
+        }
 
-        public void Dispose() { Inner.Dispose(); }
+        public void Dispose()
+        {
+            Close();
+            Inner.Dispose();
+        }
 
         public OleDbCommand CreateCommand() { return new OleDbCommand(null, this); }
     }
