@@ -82,4 +82,8 @@ namespace SyriLor.WebServices.ShareService {
             base.CancelAsync(userState);
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void ShareRecipeCompletedEventHandler(object sender, ShareRecipeCompletedEventArgs e);
 }
