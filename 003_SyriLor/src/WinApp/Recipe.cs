@@ -12,7 +12,6 @@ using System.Collections.ObjectModel;
 using System.Windows;
 
 using DataConnection;
-using ReLi.Commons;
 
 namespace SyriLor.WinApp
 {
@@ -775,6 +774,28 @@ namespace SyriLor.WinApp
             {
                 Recipe newRec = CreateRecipeFromDataRow(rowRecipe);
                 list.Add(newRec);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Gets the recipes that match a where clause written after "SELECT fields FROM Recipes";
+        /// an empty clause gives every recipe.
+        /// </summary>
+        /// <returns>A List with the recipes, null on a database error.</returns>
+        static public List<Recipe> GetRecipesWhereDB(string where)
+        {
+            List<Recipe> list = new List<Recipe>();
+
+            DataTable tableRecipes = Connector.Sqlite.GetDataTable(string.Format(" SELECT {0} FROM {1} {2}", Fields, Tables._RECIPES, where));
+            if (Connector.Sqlite.Status == DbStatus.Error)
+            {
+                return null;
+            }
+
+            foreach (DataRow rowRecipe in tableRecipes.Rows)
+            {
+                list.Add(CreateRecipeFromDataRow(rowRecipe));
             }
             return list;
         }

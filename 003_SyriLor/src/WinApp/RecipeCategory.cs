@@ -116,7 +116,7 @@ namespace SyriLor.WinApp
 		public static List<RecipeCategory> GetAllCategoriesBD( string idRecipe, string devID){
 			List<RecipeCategory> res= new List<RecipeCategory>();
 			DataTable d = GetCategoriesDB( idRecipe, devID);
-			if( Connector.Sqlite.Status == DbStatus.BD_ERROR)
+			if( Connector.Sqlite.Status == DbStatus.Error)
 				return null;
 			foreach( DataRow row in d.Rows)
 				res.Add( CreateCategoryFromDataRow( row));
@@ -259,7 +259,7 @@ namespace SyriLor.WinApp
 			ObservableCollection<RecipeCategory> source = new ObservableCollection<RecipeCategory>();
 
 			DataTable res = Connector.Sqlite.GetDataTable( string.Format( "SELECT DISTINCT {0} FROM {1}", RecipeCategory._CATEGORY_NAME, Tables._RECIPE_CATEGORIES));
-			if( Connector.Sqlite.Status == DbStatus.BD_OK)
+			if( Connector.Sqlite.Status == DbStatus.Ok)
 				foreach (DataRow row in res.Rows){
 					RecipeCategory c = new RecipeCategory((string)row[RecipeCategory._CATEGORY_NAME]);
 					source.Add(c);

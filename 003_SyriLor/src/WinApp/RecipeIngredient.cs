@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Xml;
 using DataConnection;
-using SA;
-using SyriLor.Commons;
 
 namespace SyriLor.WinApp
 {

@@ -11,12 +11,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections;
 using System.Windows.Data;
-using SyriLor.WsRecipes;
-using SyriLor.Wsnmes;
 using System.Linq;
-using SyriLor.SynchTypes;
 using System.Data.Common;
-using SyriLor.WinApp.Classes;
 
 namespace SyriLor.WinApp
 {
@@ -33,7 +29,7 @@ namespace SyriLor.WinApp
         /// Chain of lists the user moves through. IsFirst decides whether Back closes the control,
         /// and IsLast decides whether a click opens a recipe.
         /// </summary>
-        private SyriLor.Classes.NavegableItemsSource _navegableSource = null;
+        private NavegableItemsSource _navegableSource = null;
 
         /// <summary>
         /// Always one of the four view toggles. Its Tag ("Normal", "Filter", "Categories",
@@ -46,14 +42,14 @@ namespace SyriLor.WinApp
         /// before that.
         /// </summary>
         IEnumerable _LOVItemsSource;
-        List<SyriLor.Classes.ImageButtonToolbar> _toolBarItemsSource;
+        List<ImageButtonToolbar> _toolBarItemsSource;
 
         /// <summary>
         /// _rItems is shared by the plain, category and picture views; _rFItems serves only the
         /// Filter view.
         /// </summary>
-        private SyriLor.Classes.RecipeItems _rItems, _rFItems;
-        private SyriLor.Classes.CategoryItems _cItems;
+        private RecipeItems _rItems, _rFItems;
+        private CategoryItems _cItems;
         #endregion 
 
         /// <summary>
@@ -69,9 +65,9 @@ namespace SyriLor.WinApp
             // Set before InitializeLanguage because LoadNavigationButtons and LoadCurrentGridView
             // switch on its Tag. The plain list is the starting view.
             _currentListCommand = cmdNormal;
-            _toolBarItemsSource = new List<SyriLor.Classes.ImageButtonToolbar>();
+            _toolBarItemsSource = new List<ImageButtonToolbar>();
             // Must exist before InitializeLanguage, which fills it through LoadCurrentGridView.
-            this._navegableSource = new SyriLor.Classes.NavegableItemsSource();
+            this._navegableSource = new NavegableItemsSource();
             
             // The toolbar shows this list, and InitializeToolBar adds the buttons to the same
             // instance.
@@ -126,31 +122,31 @@ namespace SyriLor.WinApp
         private void InitializeToolBar()
         {
             //Add a 'Back' button on the toolbar
-            SyriLor.Classes.ImageButtonToolbar b = new SyriLor.Classes.ImageButtonToolbar("btnBack", "/Resources/Images/FrameMenuButtonBack.png", "/Resources/Images/FrameMenuButtonLower2.png", global::Resources.Resource.SyriLor.Back, global::Resources.Resource.SyriLor.Backtt);
+            ImageButtonToolbar b = new ImageButtonToolbar("btnBack", "/Resources/Images/FrameMenuButtonBack.png", "/Resources/Images/FrameMenuButtonLower2.png", global::Resources.Resource.SyriLor.Back, global::Resources.Resource.SyriLor.Backtt);
             _toolBarItemsSource.Add(b);
 
             //Add a 'Add' button on the toolbar
-            SyriLor.Classes.ImageButtonToolbar i = new SyriLor.Classes.ImageButtonToolbar("btnAdd", "/Resources/Images/FrameMenuButtonNew.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.AddRecipebtn, global::Resources.Resource.SyriLor.AddRecipett);
+            ImageButtonToolbar i = new ImageButtonToolbar("btnAdd", "/Resources/Images/FrameMenuButtonNew.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.AddRecipebtn, global::Resources.Resource.SyriLor.AddRecipett);
             _toolBarItemsSource.Add(i);
 
             //Add a 'Delete' button on the toolbar
-            SyriLor.Classes.ImageButtonToolbar d = new SyriLor.Classes.ImageButtonToolbar("btnDelete", "/Resources/Images/FrameMenuButtonDelete.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.DeleteRecipebtn, global::Resources.Resource.SyriLor.DeleteRecipett);
+            ImageButtonToolbar d = new ImageButtonToolbar("btnDelete", "/Resources/Images/FrameMenuButtonDelete.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.DeleteRecipebtn, global::Resources.Resource.SyriLor.DeleteRecipett);
             _toolBarItemsSource.Add(d);
 
             //Add a Delete Cancel button for delete mode
-            SyriLor.Classes.ImageButtonToolbar h = new SyriLor.Classes.ImageButtonToolbar("btnDeleteClose", "/Resources/Images/FrameMenuButtonGeneral.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.Done);
+            ImageButtonToolbar h = new ImageButtonToolbar("btnDeleteClose", "/Resources/Images/FrameMenuButtonGeneral.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.Done);
             // Shown only in delete mode, by btnDelete.
             h.IsVisible = false;
             _toolBarItemsSource.Add(h);
 
             //Add a 'Filter' button on the toolbar
-            SyriLor.Classes.ImageButtonToolbar f = new SyriLor.Classes.ImageButtonToolbar("btnFilter", "/Resources/Images/FrameMenuButtonGeneral.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.Filter, global::Resources.Resource.SyriLor.Filtertt);
+            ImageButtonToolbar f = new ImageButtonToolbar("btnFilter", "/Resources/Images/FrameMenuButtonGeneral.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.Filter, global::Resources.Resource.SyriLor.Filtertt);
             // Shown only in the Filter view.
             f.IsVisible = false;
             _toolBarItemsSource.Add(f);
 
             //Add a 'Filter'  button on the toolbar
-            SyriLor.Classes.ImageButtonToolbar c = new SyriLor.Classes.ImageButtonToolbar("btnFilterClose", "/Resources/Images/FrameMenuButtonDelete.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.Filter, global::Resources.Resource.SyriLor.Filtertt);
+            ImageButtonToolbar c = new ImageButtonToolbar("btnFilterCancel", "/Resources/Images/FrameMenuButtonDelete.png", "/Resources/Images/FrameMenuButtonLower.png", global::Resources.Resource.SyriLor.Filter, global::Resources.Resource.SyriLor.Filtertt);
             c.IsVisible = false;
             _toolBarItemsSource.Add(c);
         }
@@ -355,10 +351,11 @@ namespace SyriLor.WinApp
 
                     gridViewItems.ItemContainerStyleSelector = new ListViewItemStyleSelector("GridViewItemStyle1", "GridViewItemStyle2");
 
-                    // The Filter view offers only Back and the category picker.
+                    // The Filter view offers only Back, the category picker and the filter cancel.
                     ListToolBar.HideAll();
                     ListToolBar.Visible("btnBack");
                     ListToolBar.Visible("btnFilter");
+                    ListToolBar.Visible("btnFilterCancel");
 
                     this._mainWindow.lblWindowTitle.Content = global::Resources.Resource.SyriLor.Filter;
                     break;
@@ -626,7 +623,7 @@ namespace SyriLor.WinApp
 
         public void ImgToolbar_ButtonClick(object sender, RoutedEventArgs e)
         {
-            SyriLor.Classes.ImageButtonToolbar btn = e.OriginalSource as SyriLor.Classes.ImageButtonToolbar;
+            ImageButtonToolbar btn = e.OriginalSource as ImageButtonToolbar;
 
             //Will be dispatched on any ImgToolbar.ButtonClickEvent event
             switch (btn.Name)
@@ -701,7 +698,9 @@ namespace SyriLor.WinApp
                     break;
                 case "btnFilterCancel":
 
-                    ListToolBar.Reset();
+                    // Drops the saved filter and reloads the Filter view with every recipe.
+                    DeleteFilters();
+                    LoadCurrentGridView();
 
                     break;
                 default:
@@ -900,7 +899,7 @@ namespace SyriLor.WinApp
 
             _navegableSource.Reset();
 
-            SyriLor.Classes.RecipeItems items = new SyriLor.Classes.RecipeItems();
+            RecipeItems items = new RecipeItems();
             items.Columns = RecipeListSettings();
             _navegableSource.Add(items, true);
 

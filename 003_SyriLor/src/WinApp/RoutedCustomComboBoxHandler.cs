@@ -6,7 +6,7 @@ namespace SyriLor.WinApp
     /// <summary>
     /// Represents a delegate, which handles events from CustomComboBox
     /// </summary>
-    public delegate void RoutedCustomComboBoxHandler(RoutedCustomComboBoxArgs e);
+    public delegate void RoutedCustomComboBoxHandler(object sender, RoutedCustomComboBoxArgs e);
 
     /// <summary>
     /// Describes custom event arguments for CustomComboBox
