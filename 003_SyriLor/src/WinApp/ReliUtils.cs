@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
-using System.Security.Cryptography;
 using System.Text;
 using System.Windows;
 
@@ -31,24 +30,20 @@ namespace SyriLor.WinApp
         private static string _deviceId;
 
         /// <summary>
-        /// Id of this device: 32 hexadecimal characters made from the machine and user names, so it
-        /// stays the same across starts and reinstalls, and has no ',' (ids travel as "id,deviceId")
-        /// nor any character a file name cannot hold.
+        /// Id of this device: 16 hexadecimal characters made from the machine and user names (an
+        /// FNV-1a hash), so it stays the same across starts and reinstalls, and has no ',' (ids
+        /// travel as "id,deviceId") nor any character a file name cannot hold.
         /// </summary>
         public static string GetDeviceId()
         {
             if (_deviceId == null)
             {
-                using (MD5 md5 = MD5.Create())
+                ulong hash = 14695981039346656037UL;
+                foreach (byte b in Encoding.UTF8.GetBytes(Environment.MachineName + "\\" + Environment.UserName))
                 {
-                    byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(Environment.MachineName + "\\" + Environment.UserName));
-                    StringBuilder id = new StringBuilder();
-                    foreach (byte b in hash)
-                    {
-                        id.Append(b.ToString("X2"));
-                    }
-                    _deviceId = id.ToString();
+                    hash = unchecked((hash ^ b) * 1099511628211UL);
                 }
+                _deviceId = hash.ToString("X16");
             }
             return _deviceId;
         }
