@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
-using SyriLor.WinApp.EntityMapper;
 using DataConnection;
-using SA;
 
 namespace SyriLor.WinApp
 {

@@ -13,11 +13,6 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Markup;
 using System.Windows.Media;
-using ReLi.Commons;
-using SyriLor.Commons;
-using SyriLor.Common;
-using SyriLor.WinApp.Data;
-using SyriLor.WinApp.SyriLorResources;
 using System.Text;
 
 #endregion
@@ -313,20 +308,18 @@ namespace SyriLor.WinApp
                     this._toolBarItemsSource.Clear();
                     this.lstItems.IsEditView = !this.lstItems.IsEditView;
                     this._currentItem.Save(UpdateType.Update, true);
-                    // This writes the field, not EditMode, so SetViewEditMode does not run here.
-                    // The list view is toggled directly and the toolbar is rebuilt after the
-                    // clear.
-                    this._isEditMode = false;
+                    // EditMode puts the text boxes and the list view back in view mode; the
+                    // toolbar is rebuilt after the clear.
+                    this.EditMode = false;
                     this.InitializeToolBar();
                     break;
 
                 case "btnEdit":
                     this.lstItems.IsEditView = !this.lstItems.IsEditView;
                     this._toolBarItemsSource.Clear();
-                    // Like btnDone, this bypasses the EditMode setter. The list view, the flag and
-                    // the toolbar are switched by hand, and the text boxes keep their current
-                    // enabled state.
-                    this._isEditMode = !this._isEditMode;
+                    // Like btnDone, this goes through EditMode, which switches the text boxes and
+                    // the list view; the toolbar is rebuilt by hand.
+                    this.EditMode = !this._isEditMode;
                     this.InitializeToolBar();
                     break;
 

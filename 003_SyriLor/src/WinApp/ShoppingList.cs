@@ -8,11 +8,7 @@ using System.Collections.ObjectModel;
 using System.Xml;
 using DataConnection;
 
-using SA;
-using SyriLor.Commons;
-using SA.TreeViewExtensions;
 using System.Globalization;
-using SyriLor.Resources.ReliResources;
 using System.Windows;
 
 namespace SyriLor.WinApp
@@ -141,7 +137,7 @@ namespace SyriLor.WinApp
 		/// Saves the item into the database. If the updateType is set to Insert
 		/// it will insert else it will do an update.
 		/// </summary>
-		public string Save(UpdateType updateType, Boolean includeItems)
+		public string Save(UpdateType updateType, Boolean includeItems = false)
 		{
 			DBHelper dbHelper = new DBHelper();
 
@@ -264,7 +260,7 @@ namespace SyriLor.WinApp
 			dbHelper.TableName = Tables._SHOPPING_LIST;
 			Connector.Sqlite.ExecuteCommand(dbHelper.GetDeleteCommand());
 
-			if (Connector.Sqlite.Status == DbStatus.OK)
+			if (Connector.Sqlite.Status == DbStatus.Ok)
 			{
 				try
 				{
@@ -293,7 +289,7 @@ namespace SyriLor.WinApp
 			dbHelper.TableName = Tables._SHOPPING_LIST;
 			Connector.Sqlite.ExecuteCommand(dbHelper.GetDeleteCommand());
 
-			if (Connector.Sqlite.Status == DbStatus.OK)
+			if (Connector.Sqlite.Status == DbStatus.Ok)
 			{
 				try
 				{

@@ -238,7 +238,7 @@ namespace SyriLor.WinApp
 				listItem.Add( Convert.ToString( row[0]).ToLower());
 			}
 
-			if (Connector.Sqlite.Status ==  DbStatus.BD_OK && listItem.Contains(name.ToLower() )) {
+			if (Connector.Sqlite.Status ==  DbStatus.Ok && listItem.Contains(name.ToLower() )) {
 				return true;
 			} else {
 				return false;

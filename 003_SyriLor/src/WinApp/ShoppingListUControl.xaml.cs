@@ -3,9 +3,7 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-
-using SyriLor.Commons.ShoppingList;
-using SyriLor.DataComponent;
+using System.Windows.Data;
 
 namespace SyriLor.WinApp
 {
@@ -36,6 +34,7 @@ namespace SyriLor.WinApp
             // because this same ObservableCollection reports the additions.
             ListToolBar.ItemsSource = _toolBarItemsSource;
 
+            InitializeGridView();
             LoadCurrentGridView();
 
             InitializeLenguage();
@@ -51,6 +50,39 @@ namespace SyriLor.WinApp
         #endregion Constructors
         #region Methods
 
+
+        /// <summary>
+        /// Columns of the lists grid, built once: the name (default sort) and the comments. Their
+        /// widths follow the list's width, as in the recipes grid.
+        /// </summary>
+        private void InitializeGridView()
+        {
+            GridView view = new GridView();
+            view.Columns.Add(CreateColumn(global::Resources.Resource.SyriLor.ShoppingListName, "Name", 0.5, true));
+            view.Columns.Add(CreateColumn(global::Resources.Resource.SyriLor.Comments, "Comments", 0.4, false));
+            view.ColumnHeaderContainerStyle = (Style)this.FindResource("gridViewHeaderStyle");
+            gridViewItems.View = view;
+        }
+
+        private SortableGridViewColumn CreateColumn(string header, string propertyName, double width, bool isDefaultSort)
+        {
+            SortableGridViewColumn col = new SortableGridViewColumn();
+            col.Header = header;
+
+            Binding wb = new Binding();
+            wb.Source = gridViewItems;
+            wb.Path = new PropertyPath("ActualWidth");
+            wb.Converter = new ArithmeticConverter();
+            wb.UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged;
+            wb.Mode = BindingMode.OneWay;
+            wb.ConverterParameter = "*" + width;
+            BindingOperations.SetBinding(col, GridViewColumn.WidthProperty, wb);
+
+            col.DisplayMemberBinding = new Binding(propertyName);
+            col.SortPropertyName = propertyName;
+            col.IsDefaultSortColumn = isDefaultSort;
+            return col;
+        }
 
         private void LoadCurrentGridView()
         {
