@@ -91,6 +91,9 @@ namespace SyriLor.WinApp
 
             this._controlAddEdit = new ShoppingAddEditItem();
             this._controlAddEdit.Title = string.Empty;
+            // Owned from the start, so the popup closes with the main window even if never shown
+            // (an open window, shown or not, keeps the application running).
+            this._controlAddEdit.Owner = this._mainWindow;
             this._controlAddEdit.OKButtonClickedEvent += new EventHandler(_controlAddEdit_OKButtonClickedEvent);
             this._controlAddEdit.CancelButtonClickedEvent += new EventHandler(_controlAddEdit_CancelButtonClickedEvent);
 
