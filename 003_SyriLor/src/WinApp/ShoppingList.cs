@@ -543,7 +543,7 @@ namespace SyriLor.WinApp
 						string nombreAtributo = (attributes[0] as AttInfo).Names[0];
 						string nombreCampoDB = ShoppingListDbFields.ShoppingListsFields[nombreAtributo];
 						XmlElement campo = xmlDoc.CreateElement(nombreCampoDB);
-						if (string.IsNullOrEmpty(pi.GetValue(this, null) as string))
+						if (pi.GetValue(this, null) == null)
 						{
 							campo.InnerText = "";
 						}
