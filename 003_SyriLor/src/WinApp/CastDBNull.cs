@@ -20,8 +20,7 @@ namespace SyriLor.WinApp
             if (value is T)
                 return (T)value;
 
-            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-            return (T)Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+            return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
         }
     }
 }

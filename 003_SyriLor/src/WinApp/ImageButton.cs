@@ -34,10 +34,5 @@ namespace SyriLor.WinApp
             get { return _text; }
             set { _text = value; }
         }
-
-        public override string ToString()
-        {
-            return _text;
-        }
     }
 }

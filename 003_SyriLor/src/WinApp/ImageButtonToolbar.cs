@@ -59,10 +59,5 @@ namespace SyriLor.WinApp
             get { return _isVisible; }
             set { _isVisible = value; }
         }
-
-        public override string ToString()
-        {
-            return _text;
-        }
     }
 }

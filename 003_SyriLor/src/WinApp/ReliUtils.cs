@@ -13,8 +13,7 @@ namespace SyriLor.WinApp
     /// </summary>
     public enum ReliObjectType
     {
-        ShoppingList,
-        Recipe
+        ShoppingList
     }
 
     /// <summary>
@@ -88,29 +87,15 @@ namespace SyriLor.WinApp
         }
 
         /// <summary>
-        /// Default name for a new object that no stored object of its kind has yet: "New List",
+        /// Default name for a new shopping list that no stored list has yet: "New List",
         /// then "New List 2", "New List 3"...
         /// </summary>
         public static string GetNextDefaultName(ReliObjectType type)
         {
-            string baseName, field, table;
-
-            switch (type)
-            {
-                case ReliObjectType.Recipe:
-                    baseName = global::Resources.Resource.SyriLor.NewRecipe;
-                    field = Recipe._NAME;
-                    table = Tables._RECIPES;
-                    break;
-                default:
-                    baseName = global::Resources.Resource.SyriLor.NewShoppingLists;
-                    field = ShoppingList._NAME;
-                    table = Tables._SHOPPING_LIST;
-                    break;
-            }
+            string baseName = global::Resources.Resource.SyriLor.NewShoppingLists;
 
             List<string> names = new List<string>();
-            DataTable data = Connector.Sqlite.GetDataTable(string.Format("SELECT {0} FROM {1}", field, table));
+            DataTable data = Connector.Sqlite.GetDataTable(string.Format("SELECT {0} FROM {1}", ShoppingList._NAME, Tables._SHOPPING_LIST));
             if (data != null)
             {
                 foreach (DataRow row in data.Rows)
