@@ -51,7 +51,7 @@ namespace SyriLor.WinApp
         public static string UpdaterServiceURL = "http://localhost/Services/updaterService.asmx";
         /// <summary>Time out of a service call, in milliseconds.</summary>
         public static int SyncTimeout = 100000;
-        /// <summary>Recipes and lists sent in each batch of the first sync phase (at least 1).</summary>
+        /// <summary>Recipes and lists sent in each batch of the first sync phase.</summary>
         public static int SyncItemsToSend = 20;
         /// <summary>Items asked for in each download page.</summary>
         public static int SyncItemsToTransfer = 50;
@@ -72,7 +72,7 @@ namespace SyriLor.WinApp
             ShareServiceURL = ReadSetting("ShareServiceURL", ShareServiceURL);
             UpdaterServiceURL = ReadSetting("UpdaterServiceURL", UpdaterServiceURL);
             SyncTimeout = ReadSetting("SyncTimeout", SyncTimeout);
-            SyncItemsToSend = Math.Max(1, ReadSetting("SyncItemsToSend", SyncItemsToSend));
+            SyncItemsToSend = ReadSetting("SyncItemsToSend", SyncItemsToSend);
             SyncItemsToTransfer = ReadSetting("SyncItemsToTransfer", SyncItemsToTransfer);
         }
 
