@@ -23,7 +23,7 @@ namespace SyriLor.WinApp
         /// </summary>
         public IItemsSource Current
         {
-            get { return _sources.Count > 0 ? _sources[_index] : null; }
+            get { return _sources[_index]; }
         }
 
         public bool IsFirst
@@ -65,12 +65,9 @@ namespace SyriLor.WinApp
         /// </summary>
         public IEnumerable Next(string fieldValue)
         {
-            string query = Current.GenerateQuery(Current.NextQuery ?? string.Empty, fieldValue);
+            string query = Current.GenerateQuery(Current.NextQuery, fieldValue);
 
-            if (!IsLast)
-            {
-                _index++;
-            }
+            _index++;
 
             return Current.GetAllInstances(query);
         }
@@ -80,10 +77,7 @@ namespace SyriLor.WinApp
         /// </summary>
         public IEnumerable Previous(string query)
         {
-            if (!IsFirst)
-            {
-                _index--;
-            }
+            _index--;
 
             return Current.GetAllInstances(query);
         }

@@ -15,11 +15,6 @@ namespace SyriLor.WinApp
         private string _fieldName;
         private ObservableCollection<Recipe> _items;
 
-        public RecipeItems()
-        {
-            _items = new ObservableCollection<Recipe>();
-        }
-
         public string NextQuery
         {
             get { return _nextQuery; }
@@ -50,16 +45,7 @@ namespace SyriLor.WinApp
         /// </summary>
         public IEnumerable GetAllInstances(string query)
         {
-            _items = new ObservableCollection<Recipe>();
-
-            List<Recipe> recipes = Recipe.GetRecipesWhereDB(query);
-            if (recipes != null)
-            {
-                foreach (Recipe r in recipes)
-                {
-                    _items.Add(r);
-                }
-            }
+            _items = new ObservableCollection<Recipe>(Recipe.GetRecipesWhereDB(query) ?? new List<Recipe>());
 
             return _items;
         }
