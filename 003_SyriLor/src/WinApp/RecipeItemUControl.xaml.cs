@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Data;
 using System.Windows.Input;
 using System.Xml;
 using DataConnection;
@@ -238,10 +237,8 @@ namespace SyriLor.WinApp
                 this.imgRecipe.Source = null;
             else if (!string.IsNullOrEmpty(this._newImagePath))
                 this.imgRecipe.Source = RecipeImageConverter.LoadImage(this._newImagePath);
-            else if (this._recipe.ID != -1)
-                this.imgRecipe.Source = RecipeImageConverter.LoadImage(this.RecipeImageFile);
             else
-                this.imgRecipe.Source = null;
+                this.imgRecipe.Source = RecipeImageConverter.LoadImage(this.RecipeImageFile);
         }
 
         public void ImgToolbar_ButtonClick(object sender, RoutedEventArgs e)
@@ -316,9 +313,7 @@ namespace SyriLor.WinApp
         /// </summary>
         private bool IsValid()
         {
-            BindingExpression nameBinding = this.txtName.GetBindingExpression(TextBox.TextProperty);
-            if (nameBinding != null)
-                nameBinding.UpdateSource();
+            this.txtName.GetBindingExpression(TextBox.TextProperty).UpdateSource();
 
             foreach (TextBox field in new TextBox[] { this.txtName, this.txtServing, this.txtPrepTime, this.txtCalories })
             {
@@ -365,10 +360,7 @@ namespace SyriLor.WinApp
 
                 if (!string.IsNullOrEmpty(this._newImagePath))
                 {
-                    string folder = Path.GetDirectoryName(fileName);
-                    if (!string.IsNullOrEmpty(folder) && !Directory.Exists(folder))
-                        Directory.CreateDirectory(folder);
-
+                    Directory.CreateDirectory(Path.GetDirectoryName(fileName));
                     File.Copy(this._newImagePath, fileName, true);
                 }
                 else if (this._removeImage && File.Exists(fileName))
