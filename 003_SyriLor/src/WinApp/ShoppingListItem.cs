@@ -159,8 +159,9 @@ namespace SyriLor.WinApp
 
 		/// <summary>
 		/// Writes the row. An insert takes a new id from GetLastId and keeps it in Id; update and
-		/// delete use the existing Id as the key. Items keep no sync state of their own: the list
-		/// carries it, so syncUpdateType only tells a local save from one made by sync.
+		/// delete use the existing Id as the key. Items keep no sync state of their own (the list
+		/// carries it), so syncUpdateType changes nothing here; unlike Save(UpdateType), this
+		/// leaves the history alone.
 		/// </summary>
 		public string Save(UpdateType updateType, UpdateType syncUpdateType)
 		{
