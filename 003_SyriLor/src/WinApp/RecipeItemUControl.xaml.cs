@@ -420,12 +420,15 @@ namespace SyriLor.WinApp
 
         /// <summary>
         /// A category typed in the categories box is added to the recipe already selected; a name
-        /// the list has already is refused.
+        /// the list has already is refused. In view mode the box holds the joined category names
+        /// (its add button is enabled when they do not fit), so nothing is added then.
         /// </summary>
         private void cmbCategories_ItemAdded(object sender, RoutedCustomComboBoxArgs e)
         {
             string name = e.CategoryName.Trim();
 
+            if (!this._isEditMode)
+                return;
             if (this._recipe.Categories.ExistsElement(name))
             {
                 MessageBox.Show(global::Resources.Resource.SyriLor.AlreadyExistsCategory, "SyriLor", MessageBoxButton.OK, MessageBoxImage.Information);
