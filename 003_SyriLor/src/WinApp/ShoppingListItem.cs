@@ -144,12 +144,14 @@ namespace SyriLor.WinApp
 		}
 
 		/// <summary>
-		/// Saves an item the user added, changed or removed. A new item also gets its history row,
-		/// which the history and suggestions lists are read from.
+		/// Saves an item the user added, changed or removed and marks its list as changed since
+		/// sync. A new item also gets its history row, which the history and suggestions lists are
+		/// read from.
 		/// </summary>
 		public string Save(UpdateType updateType)
 		{
 			string result = Save(updateType, UpdateType.None);
+			MarkListModified();
 
 			if (updateType == UpdateType.Insert && !string.IsNullOrEmpty(_name) && !ShoppingListItemHistory.Exist(_name))
 				ShoppingListItemHistory.Insert(_name);
@@ -187,8 +189,8 @@ namespace SyriLor.WinApp
 		}
 
 		/// <summary>
-		/// Stores the bought flag after the item was ticked or unticked. Ticking counts a purchase
-		/// in the item's history.
+		/// Stores the bought flag after the item was ticked or unticked and marks the list as
+		/// changed since sync. Ticking counts a purchase in the item's history.
 		/// </summary>
 		public void UpdateChecked()
 		{
@@ -200,6 +202,7 @@ namespace SyriLor.WinApp
 			dbHelper.AddField(_COMPLETED, _completed ? 1 : 0);
 
 			Connector.Sqlite.ExecuteCommand(dbHelper.GetUpdateCommand());
+			MarkListModified();
 
 			if (_completed && !string.IsNullOrEmpty(_name))
 			{
@@ -207,6 +210,24 @@ namespace SyriLor.WinApp
 					ShoppingListItemHistory.Insert(_name);
 				ShoppingListItemHistory.UpdateHistoryItem(_name);
 			}
+		}
+
+		/// <summary>
+		/// Sets ModifiedSinceSync to 1 on the item's list, as ShoppingList.Save does for a local
+		/// edit, so the next sync sends the list as changed.
+		/// </summary>
+		private void MarkListModified()
+		{
+			DBHelper dbHelper = new DBHelper();
+			dbHelper.TableName = Tables._SHOPPING_LIST;
+			dbHelper.FieldKey = ShoppingList._ID;
+			dbHelper.FieldKey1 = ShoppingList._DEVICE_ID;
+
+			dbHelper.AddField(ShoppingList._ID, _shoppingListId);
+			dbHelper.AddField(ShoppingList._DEVICE_ID, _deviceId);
+			dbHelper.AddField(ShoppingList._MODIFIEDSINCESYNC, 1);
+
+			Connector.Sqlite.ExecuteCommand(dbHelper.GetUpdateCommand());
 		}
 
 		/// <summary>
