@@ -479,7 +479,8 @@ namespace SyriLor.WinApp
         {
             // A selected category with ID -1 is new and gets inserted, while one already stored is
             // left alone. An unselected category is deleted only if IsModified, meaning it was
-            // deselected after loading. Unselected, unmodified categories were never stored.
+            // deselected after loading; it goes back to ID -1, so ticking it again stores it anew.
+            // Unselected, unmodified categories were never stored.
             foreach (RecipeCategory category in Categories.CategoryElements)
             {
                 if (category.IsSelected)
@@ -496,6 +497,7 @@ namespace SyriLor.WinApp
                     if (category.IsModified)
                     {
                         category.Save(UpdateType.Delete);
+                        category.ID = -1;
                     }
                 }
             }
