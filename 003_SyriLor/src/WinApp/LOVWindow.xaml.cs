@@ -139,19 +139,6 @@ namespace SyriLor.WinApp
 
         }
 
-        /// <summary>
-        /// Runs when Show creates the window, after the caller has set its properties: a delete
-        /// mode asked for after construction rebuilds the grid and the buttons for it before the
-        /// window appears.
-        /// </summary>
-        protected override void OnSourceInitialized(EventArgs e)
-        {
-            base.OnSourceInitialized(e);
-
-            if (IsDeleteMode && _columnDelete != null)
-                btnDeleteMode_Click(btnDeleteMode, null);
-        }
-
         protected override void OnRender(DrawingContext drawingContext)
         {
             base.OnRender(drawingContext);
@@ -159,7 +146,7 @@ namespace SyriLor.WinApp
             // Title and OkLabel are plain properties without change notification. They are copied
             // here so that values set after construction still reach the controls.
             txtTitle.Content = Title;
-            btnOk.Content = IsDeleteMode ? global::Resources.Resource.SyriLor.Done : OkLabel;
+            btnOk.Content = OkLabel;
             btnCancel.Content = global::Resources.Resource.SyriLor.Cancel;
             btnDeleteMode.Content = global::Resources.Resource.SyriLor.Delete;
 
@@ -188,8 +175,8 @@ namespace SyriLor.WinApp
         private void InitializeGrid()
         {
             // IsDeleteMode is false during construction, so a constructor always builds the normal
-            // view. Delete mode is entered through btnDeleteMode, which is hidden when there is no
-            // delete column, or by setting IsDeleteMode before Show (OnSourceInitialized).
+            // view. Delete mode is entered only through btnDeleteMode, which is hidden when there
+            // is no delete column.
             if (!IsDeleteMode)
             {
                 GridView grdView = new GridView();

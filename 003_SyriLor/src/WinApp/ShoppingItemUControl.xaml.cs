@@ -365,7 +365,6 @@ namespace SyriLor.WinApp
                     LOVWindow lov = new LOVWindow(HistoryListLOVSettings(), DeleteListLOVSettings(), _LOVItemsSource, "gridViewHeaderStyle");
                     // Only the history window gets the delete-mode column settings. The suggestion
                     // window below is built without them.
-                    lov.IsDeleteMode = true;
                     lov.Title = global::Resources.Resource.SyriLor.HistoryList;
                     lov.OkLabel = global::Resources.Resource.SyriLor.Ok;
                     lov.RoutedOkAction += new RoutedEventHandler(lov_RoutedOkAction);
