@@ -46,8 +46,7 @@ namespace DataConnection
         /// </summary>
         private long _identity; //autoincrement ID
         /// <summary>
-        /// After a failed select this keeps its previous value, because the failing path never
-        /// assigns it.
+        /// Each select starts it at 0, so after a failed select it is 0.
         /// </summary>
         private int _recordCount; //for select is the results, inserts, update, delete the affected rows
 
@@ -218,6 +217,7 @@ namespace DataConnection
             _dataAdapter = new SQLiteDataAdapter();
             _dataSet = new DataSet();
             _status = DbStatus.Ok;
+            _recordCount = 0;
 
             try
             {
@@ -227,6 +227,11 @@ namespace DataConnection
                 // When the query returns rows, _recordCount is the row count of the first table
                 // only. Extra result tables are not counted.
                 _recordCount = _dataSet.Tables[0].Rows.Count;
+            }
+            catch (IndexOutOfRangeException ex)//the query yields no result table
+            {
+                _status = DbStatus.Error;
+                _message = ex.Message;
             }
             catch (ArgumentException ex)//for the query received
             {
@@ -248,9 +253,8 @@ namespace DataConnection
         public object GetData(string query, string fieldName)
         {
             var ds = GetDataSet(query);
-            // This relies on _recordCount set by GetDataSet. After a failed query it keeps the
-            // value of an earlier call, so Status should be checked first. A missing fieldName
-            // throws.
+            // This relies on _recordCount set by GetDataSet, which is 0 after a failed query. A
+            // missing fieldName throws.
             if (_recordCount > 0)
             {
                 return ds.Tables[0].Rows[0][fieldName];
@@ -305,7 +309,7 @@ namespace DataConnection
                 try
                 {
                     //command
-                    cmdText = myCmd.CommandText.Substring(0, myCmd.CommandText.IndexOf(" "));
+                    cmdText = myCmd.CommandText.Split(' ')[0];
                     try
                     {
                         _recordCount = myCmd.ExecuteNonQuery(); //It executes the command
@@ -320,10 +324,10 @@ namespace DataConnection
                                     auxMessage = "The insertion of the registration was successful.";
                                     try
                                     {
-                                        // This replaces the command text after it has run and is
-                                        // never executed, so _identity keeps its previous value.
-                                        // The catch here does not run for a plain assignment.
-                                        myCmd.CommandText = "Select @@IDENTITY ";
+                                        // The inserted row's id is read inside the same
+                                        // transaction, before the commit.
+                                        myCmd.CommandText = "SELECT last_insert_rowid()";
+                                        _identity = Convert.ToInt64(myCmd.ExecuteScalar());
                                     }
                                     catch
                                     {
@@ -365,12 +369,16 @@ namespace DataConnection
                 }
                 catch (SqlException sqlException)
                 {
-                    result = sqlException.Message;
+                    _status = DbStatus.Error;
+                    _message = sqlException.Message;
+                    result = _message;
                 }
             }
             catch (Exception ex)
             {
-                result = ex.Message;
+                _status = DbStatus.Error;
+                _message = ex.Message;
+                result = _message;
             }
             finally
             {

@@ -35,6 +35,7 @@ namespace SyriLor.Tests
             string inserted = db.ExecuteCommand(Command("INSERT INTO Items (Id, Name) VALUES (@id, @name)", ("@id", 1), ("@name", "Milk")));
             Assert.Contains("(1 row(s) affected)", inserted);
             db.ExecuteCommand(Command("INSERT INTO Items (Id, Name) VALUES (@id, @name)", ("@id", 2), ("@name", "Eggs")));
+            Assert.Equal(2, db.Identity);
 
             var table = db.GetDataTable("SELECT Id, Name FROM Items ORDER BY Id");
             Assert.Equal(2, table.Rows.Count);
@@ -67,6 +68,22 @@ namespace SyriLor.Tests
 
             Assert.Empty(db.GetDataTable("SELECT Id FROM Items").Rows);
             Assert.Equal(DbStatus.Ok, db.Status);
+
+            // A failing read after one that found rows finds nothing.
+            db.ExecuteCommand(Command("INSERT INTO Items (Id) VALUES (1)"));
+            Assert.Single(db.GetDataTable("SELECT Id FROM Items").Rows);
+            Assert.Null(db.GetData("SELECT Missing FROM Items", "Missing"));
+            Assert.Equal(DbStatus.Error, db.Status);
+
+            // A statement that yields no result table.
+            Assert.Null(db.GetDataTable("DELETE FROM Items WHERE Id = 9"));
+            Assert.Equal(DbStatus.Error, db.Status);
+
+            // A database that cannot be opened.
+            var missing = new SqliteConnection(Path.Combine(_file + "-no-folder", "x.db"));
+            result = missing.ExecuteCommand(Command("DELETE FROM Items"));
+            Assert.Equal(DbStatus.Error, missing.Status);
+            Assert.Equal(missing.Message, result);
         }
     }
 }
