@@ -38,7 +38,7 @@ namespace SyriLor {
             if (vs.Length != 2) return result;
 
             String password = vs[1];
-            String eMailOrNick = StringUtils.EscapeSQL(vs[0]);
+            String eMailOrNick = vs[0];
 
             return Authenticate(eMailOrNick, password, connectionString);
         }
@@ -68,7 +68,7 @@ namespace SyriLor {
                     String registeredPassword = dr.GetString(1);
 
                     //Check if the password is encoded and if it is, decode it
-                    if (ENCODING_MARK.CompareTo(registeredPassword.Substring(0, 1)) == 0) {
+                    if (registeredPassword.Length > 0 && ENCODING_MARK.CompareTo(registeredPassword.Substring(0, 1)) == 0) {
                         registeredPassword = registeredPassword.Substring(1, registeredPassword.Length - 1);
 
                         try {

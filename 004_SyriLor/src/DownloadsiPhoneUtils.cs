@@ -35,7 +35,11 @@ namespace SyriLor {
                 //Read recipe from DB
                 com2.CommandText = "SELECT UserId FROM Users WHERE Nickname=?";
                 com2.Parameters.AddWithValue("@Nickname", nickname ?? String.Empty);
-                userId = (int)com2.ExecuteScalar();
+                object userIdValue = com2.ExecuteScalar();
+                if (userIdValue == null) {
+                    throw new DataNotFoundException(String.Format("User: Nickname={0}", nickname));
+                }
+                userId = (int)userIdValue;
                 
                 com.CommandText = String.Format("SELECT RecipeName, Comments, EstimatedServing, EstimatedPreparationTime, EstimatedCaloriesServing, Preparation, Language FROM Recipes WHERE ( RecipeId={0} AND UserId={1} AND DeviceId=? )", StringUtils.EscapeSQL(recipeId.ToString()), StringUtils.EscapeSQL(userId.ToString()));
                 com.Parameters.AddWithValue("@DeviceId", deviceId ?? String.Empty);

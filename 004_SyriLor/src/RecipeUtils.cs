@@ -182,7 +182,11 @@ namespace SyriLor {
                         } else {
                             return -1;
                         }
+                    } else {
+                        return -1;
                     }
+                    // Only one reader may be open on the connection.
+                    dr1.Close();
 
                     //Leer Ingrediente
                     Com2.CommandText = String.Format("SELECT IngredientName FROM RecipeIngredients WHERE ( RecipeId={0} ) AND ( UserId={1} ) AND ( DeviceId=? )", RecipeId, UserId);
@@ -204,7 +208,7 @@ namespace SyriLor {
                         return -1;
                     }
                 } catch {
-                    return -1;
+                    throw;
                 }
             }
             return 1;

@@ -464,8 +464,7 @@ namespace SyriLor
                     for (int i = 0; i < Child.ChildNodes.Count; i++)    //Valida que los nodos de primer nivel tengan
                     {                                               //los nombres explicados arriba.
                         // More than nine children runs past data01 and throws, caught as -1; fewer
-                        // than nine passes this loop but later index or LastChild checks may fail
-                        // or throw.
+                        // than nine passes this loop but the later checks may reject it.
                         if (Child.ChildNodes[i].Name != data01[i]) { return -1; }
                     }
                 }
@@ -479,7 +478,7 @@ namespace SyriLor
             #region Ingredients List Check
 
             // At least one ingredient is required; an empty IngList is rejected.
-            if (Child.ChildNodes[1].HasChildNodes)                          // Revisa cada ingrediente en la lista de 
+            if (Child.ChildNodes.Count > 1 && Child.ChildNodes[1].HasChildNodes) // Revisa cada ingrediente en la lista de 
             {                                                           // ingredientes si contiene los niveles
                 try                                                     //requeridos de nodos.
                 {

@@ -69,12 +69,14 @@ namespace SyriLor
                 string strImage = Path.Combine(recipeImagesFolder, RecipeId.ToString() + ".PNG");
                 if (File.Exists(strImage))
                 {
-                    FileStream fs = File.OpenRead(strImage);
-                    byte[] imageData = new byte[fs.Length];
-                    // A single Read may return fewer bytes than requested; the array is sized to
-                    // the file length, so any bytes not read would stay zero.
-                    fs.Read(imageData, 0, imageData.Length);
-                    result.Image = Convert.ToBase64String(imageData);
+                    using (FileStream fs = File.OpenRead(strImage))
+                    {
+                        byte[] imageData = new byte[fs.Length];
+                        // A single Read may return fewer bytes than requested; the array is sized
+                        // to the file length, so any bytes not read would stay zero.
+                        fs.Read(imageData, 0, imageData.Length);
+                        result.Image = Convert.ToBase64String(imageData);
+                    }
                 }
                 else
                 {

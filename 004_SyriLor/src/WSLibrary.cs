@@ -73,11 +73,11 @@ namespace SyriLor
 
                     MemoryStream ms = new MemoryStream(PictureData);
 
-                    FileStream file = new FileStream(imageName, FileMode.Create);
-                    ms.WriteTo(file);
+                    using (FileStream file = new FileStream(imageName, FileMode.Create))
+                    {
+                        ms.WriteTo(file);
+                    }
                     ms.Close();
-                    file.Close();
-                    file.Dispose();
 
                     returnVal = WebServiceUtils.ResponseFormat(true, Resource.SyriLor.ImageSaved, "true");
                 }
@@ -231,10 +231,9 @@ namespace SyriLor
                 AddParameter(cmd, "@Nickname", nickName);
                 cmd.ExecuteNonQuery();
                 cmd = conn.CreateCommand();
-                // The new id is taken as the largest RecipeId rather than from the insert itself,
-                // so a concurrent share between the two commands would yield the other recipe's
-                // id. The cast requires the column to be a 32-bit integer.
-                cmd.CommandText = "SELECT MAX(RecipeId) FROM SharedRecipes";
+                // The new id is the one this connection's insert was given, whatever other shares
+                // run at the same time. The cast requires the column to be a 32-bit integer.
+                cmd.CommandText = "SELECT @@IDENTITY";
                 recipeId = (int)cmd.ExecuteScalar();
             }
 
@@ -382,11 +381,11 @@ namespace SyriLor
                 {
 
                     MemoryStream ms = new MemoryStream(PictureData);                    
-                    FileStream file = new FileStream(imageName, FileMode.Create);
-                    ms.WriteTo(file);
+                    using (FileStream file = new FileStream(imageName, FileMode.Create))
+                    {
+                        ms.WriteTo(file);
+                    }
                     ms.Close();
-                    file.Close();
-                    file.Dispose();
 
                     returnVal = WebServiceUtils.ResponseFormat(true, Resource.SyriLor.ImageSaved, "true");
                 }
@@ -463,14 +462,14 @@ namespace SyriLor
                     cmd = conn.CreateCommand();
                     for (i = 0; i < tempIngredientsList.Count; i++)
                     {
-                        // This "NULL" value is always overwritten by the next assignment, so blank
-                        // quantities are stored as the blank text itself. A null Quantity still
-                        // throws here and is reported as IngredientsNotSaved.
+                        // A blank quantity is stored as a database null, as on the shared path. A
+                        // null Quantity throws here and is reported as IngredientsNotSaved.
                         if (tempIngredientsList[i].Quantity.Trim().Length == 0)
                             strQuantity = "NULL";                        
+                        else
+                            strQuantity = tempIngredientsList[i].Quantity;
 
                         name = tempIngredientsList[i].Name;
-                        strQuantity = tempIngredientsList[i].Quantity;
 
                         cmd.CommandText = "INSERT INTO " +
                             "RecipeIngredients(RecipeId,DeviceId,UserId,IngredientName,Quantity) " +
@@ -478,7 +477,7 @@ namespace SyriLor
                         cmd.Parameters.Clear();
                         AddParameter(cmd, "@DeviceId", deviceId);
                         AddParameter(cmd, "@IngredientName", name);
-                        AddParameter(cmd, "@Quantity", strQuantity);
+                        AddParameter(cmd, "@Quantity", ToDbValue(strQuantity));
                         cmd.ExecuteNonQuery();
                     }                    
                     returnMsg = WebServiceUtils.ResponseFormat(true, Resource.SyriLor.IngredientsSaved, "true");                    

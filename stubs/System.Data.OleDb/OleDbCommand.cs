@@ -36,7 +36,8 @@ namespace System.Data.OleDb
 
         private SQLiteCommand Build()
         {
-            SQLiteCommand command = new SQLiteCommand(CommandText, connection.Inner);
+            // Jet's @@IDENTITY, the last id inserted on this connection, is SQLite's last_insert_rowid().
+            SQLiteCommand command = new SQLiteCommand(CommandText.Replace("@@IDENTITY", "last_insert_rowid()"), connection.Inner);
             foreach (OleDbParameter parameter in Parameters)
                 command.Parameters.Add(new SQLiteParameter { Value = parameter.Value });
             return command;

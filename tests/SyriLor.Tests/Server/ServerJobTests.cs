@@ -35,6 +35,8 @@ namespace SyriLor.Tests.Server
         {
             Assert.Equal(ana, AuthenticationUtils.AuthenticateEncoded(new TextEncoder().Encode("ana,secret"), db.ConnectionString));
             Assert.Equal(-1, AuthenticationUtils.AuthenticateEncoded(new TextEncoder().Encode("ana,wrong"), db.ConnectionString));
+            int tim = db.AddUser("o'neil", "pw", "tim@example.org");
+            Assert.Equal(tim, AuthenticationUtils.AuthenticateEncoded(new TextEncoder().Encode("o'neil,pw"), db.ConnectionString));
             Assert.Equal(-1, AuthenticationUtils.AuthenticateEncoded("", db.ConnectionString));
             Assert.Equal(-1, AuthenticationUtils.AuthenticateEncoded("not a key", db.ConnectionString));
         }
@@ -81,7 +83,7 @@ namespace SyriLor.Tests.Server
 
             Assert.Equal(("Soup", "Boil it.", "Hot", "EN"), (recipe.Name, recipe.Preparation, recipe.Comments, recipe.Language));
             Assert.Equal(("4", "", "300"), (recipe.EstServings, recipe.EstPreparationTime, recipe.EstCaloriesPerServing));
-            Assert.Equal(new[] { "1 l", " " }, recipe.Ingredients.ConvertAll(i => i.Quantity));
+            Assert.Equal(new[] { "1 l", "" }, recipe.Ingredients.ConvertAll(i => i.Quantity));
             Assert.Equal(new[] { "Soups" }, recipe.Categories);
             Assert.Equal(ServerDb.Image, recipe.Image);
             Assert.Equal(ShareRecipeUtils.FormatDate(DateTime.Today), db.Scalar("SELECT LastAccess FROM Users WHERE UserId = ?", ana));
