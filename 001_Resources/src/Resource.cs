@@ -442,7 +442,7 @@ namespace Resources
 		internal override string Syrilor_MustBeNumber { get { return "must be a minor number to 32767"; } }
 		internal override string Syrilor_ServingMustBeNumber { get { return "Estimated Serving Must Be a Number"; } }
 		internal override string Syrilor_PreparationTimeMustBeNumber { get { return "Preparation Time Must Be a Number"; } }
-		internal override string Syrilor_CaloriesServingMustBeNumber { get { return "CaloriesServing"; } }
+		internal override string Syrilor_CaloriesServingMustBeNumber { get { return "Calories Serving Must Be a Number"; } }
 		internal override string Syrilor_TheMaximunAllowedSize { get { return "You have surpassed the maximum allowed size"; } }
 		internal override string Syrilor_SharedRecipe { get { return "Your recipe has been shared"; } }
 		internal override string Syrilor_Settings { get { return "Settings"; } }

@@ -535,7 +535,7 @@ namespace Resources {
 			get { return "Ajustes"; }
 		}
 		internal override string Syrilor_Done {
-			get { return "Cancelar"; }
+			get { return "Ok"; }
 		}
 		internal override string Syrilor_AddIngredient {
 			get { return "Agregar Ingrediente"; }

@@ -2176,7 +2176,7 @@ namespace Resources {
         }
         internal override string SyriLor_ImJustLookingRecipesText1 {
             get {
-                return "Tú no necesitas registrarte en una cuenta de SyriLor para poder ver las recetas compartidas por usuarios SyriLor.  Puedes buscar recetas usando la <a href='SearchRecipes.aspx'>Página de búsqueda</a>, el navegador para recetas usando la <a href='BrowserRecipes.aspx'>Página de Navegador de recetas</a> o seleccionar una de las recetas mostradas sobre la <a href='Home.aspx'>Página inicial</a>. <br><br> Si no tienes la aplicación SyriLor para el iPad, iPhone y el iPod Touch, aún puedes registrarte para obtener una cuenta en SyriLor, administrar tus recetas y compartirlas con el mundo utilizando la aplicación Web de SyriLor.";
+                return "Tú no necesitas registrarte en una cuenta de SyriLor para poder ver las recetas compartidas por usuarios SyriLor.  Puedes buscar recetas usando la <a href='SearchRecipes.aspx'>Página de búsqueda</a>, el navegador para recetas usando la <a href='BrowseRecipes.aspx'>Página de Navegador de recetas</a> o seleccionar una de las recetas mostradas sobre la <a href='Home.aspx'>Página inicial</a>. <br><br> Si no tienes la aplicación SyriLor para el iPad, iPhone y el iPod Touch, aún puedes registrarte para obtener una cuenta en SyriLor, administrar tus recetas y compartirlas con el mundo utilizando la aplicación Web de SyriLor.";
             }
         }
         internal override string SyriLor_SyriLorProduct {

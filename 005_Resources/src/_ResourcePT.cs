@@ -2260,7 +2260,7 @@ namespace Resources
             // Contains HTML links and <br> tags, so it must be rendered as markup. The first
             // link's text does not match the page it targets; the text and the target are
             // independent.
-            get { return "Você não precisa registrar-se em uma conta de SyriLor para poder ver as receitas compartilhadas por usuários SyriLor. Pode procurar receitas usando a <a href='SearchRecipes.aspx'>Página de Navegação</a>, o navegador para receitas usando a <a href='BrowserRecipes.aspx'>página de Navegador de receitas</a> ou selecionar uma das receitas mostradas na <a href='Home.aspx'>Página Principal</a>. <br><br> Se não tem a aplicação SyriLor para iPad, iPhone e iPod Touch , ainda pode registrar-se para obter uma conta em SyriLor e administrar suas receitas e compartilhar com o mundo usando a aplicação Web de SyriLor."; }
+            get { return "Você não precisa registrar-se em uma conta de SyriLor para poder ver as receitas compartilhadas por usuários SyriLor. Pode procurar receitas usando a <a href='SearchRecipes.aspx'>Página de Navegação</a>, o navegador para receitas usando a <a href='BrowseRecipes.aspx'>página de Navegador de receitas</a> ou selecionar uma das receitas mostradas na <a href='Home.aspx'>Página Principal</a>. <br><br> Se não tem a aplicação SyriLor para iPad, iPhone e iPod Touch , ainda pode registrar-se para obter uma conta em SyriLor e administrar suas receitas e compartilhar com o mundo usando a aplicação Web de SyriLor."; }
         }
 
         internal override string SyriLor_SyriLorProduct
