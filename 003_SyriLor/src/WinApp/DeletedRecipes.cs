@@ -19,7 +19,7 @@ namespace SyriLor.WinApp
             DBHelper helper = new DBHelper();
 
             helper.FieldKey = _RECIPE_ID;
-            helper.TableName = Tables._DELETED_SHOPPING_LIST;
+            helper.TableName = Tables._DELETED_RECIPES;
 
             helper.AddField(_RECIPE_ID, this.RecipeId);
             helper.AddField(_DEVICE_ID, this.DeviceId);

@@ -106,7 +106,7 @@ namespace SyriLor.WinApp
 
         public LOVWindow()
         {
-
+            InitializeComponent();
         }
 
         public LOVWindow(grdColumn[] columns, IEnumerable itemSource, string templateStyle)

@@ -389,7 +389,10 @@ namespace SyriLor.WinApp
             SQLiteCommand myCommand1 = new SQLiteCommand(sqlStringCommand1, dbConnection);
             // HasRows is true when sqlite_master lists any object named 'Version'. The query does
             // not check whether that object is a table.
-            bool rows = myCommand1.ExecuteReader().HasRows;
+            bool rows;
+            using (SQLiteDataReader reader = myCommand1.ExecuteReader())
+                rows = reader.HasRows;
+            myCommand1.Dispose();
 
             dbConnection.Close();
             dbConnection.Dispose();
@@ -422,9 +425,8 @@ namespace SyriLor.WinApp
             }
             else
             {
-                // This branch opens the template database at DBTemplatePath, not the user file,
-                // and sets its Version row to 2.0.0.
-                DataConnection.SqliteConnection dtConnection = new DataConnection.SqliteConnection(AppSettings.DBTemplatePath);
+                // The user file already has the Version table; its Version row is set to 2.0.0.
+                DataConnection.SqliteConnection dtConnection = new DataConnection.SqliteConnection(AppSettings.DBFilePath);
 
                 var exists = dtConnection.GetData("SELECT DBVersion FROM Version", "DBVersion");
 

@@ -43,22 +43,9 @@ namespace SyriLor.WinApp
         public object Convert(object value, Type targetType, object parameter,
             CultureInfo culture)
         {
-            if (value != null)
-            {
-                // A stored 0 is shown blank, so saving it unchanged gives null rather than 0.
-                if (value.ToString() == "0")
-                {
-                    return "";
-                }
-                else
-                {
-                    return value;
-                }
-            }
-            else
-            {
-                return value;
-            }
+            // The stored number, 0 included, is shown as it is, so saving it unchanged keeps it;
+            // a null is shown blank.
+            return value;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter,

@@ -666,9 +666,9 @@ namespace SyriLor.WinApp
         /// <returns>A class RecipeContained all the information about the recipe read from the local database.</returns>
         public static Recipe GetRecipeDB(string idRecipe, string devID)
         {
-            // This returns the first match, or null when there is none.
+            // This returns the first match, or null when there is none or the read fails.
             List<Recipe> recipeList = GetAllRecipesDB(idRecipe,devID);
-            if (recipeList.Count > 0)
+            if (recipeList != null && recipeList.Count > 0)
             {
                 return recipeList[0];
             }

@@ -417,6 +417,7 @@ namespace SyriLor.WinApp
                     ListToolBar.Reset();
                     // Delete is hidden in the picture view.
                     ListToolBar.Hide("btnDelete");
+                    this._mainWindow.lblWindowTitle.Content = global::Resources.Resource.SyriLor.RecipesList;
 
                     break;
                 default:
@@ -795,7 +796,7 @@ namespace SyriLor.WinApp
 
         /// <summary>
         /// Linear scan over the items as shown, so the position follows the current sort. Returns
-        /// -1 when no shown item has the same ID.
+        /// -1 when no shown item has the same ID and device.
         /// </summary>
         private int GetRecipeIndex(Recipe recipe)
         {
@@ -803,7 +804,7 @@ namespace SyriLor.WinApp
 
             foreach (Recipe r in gridViewItems.Items)
             {
-                if (recipe.ID == r.ID)
+                if (recipe.ID == r.ID && recipe.DeviceID == r.DeviceID)
                 {
                     return pos;
                 }

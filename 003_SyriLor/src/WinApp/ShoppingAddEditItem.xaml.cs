@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Effects;
+using System.Windows.Threading;
 
 namespace SyriLor.WinApp
 {
@@ -52,13 +53,16 @@ namespace SyriLor.WinApp
             InitializeComponent();
             _isNewItem = false;
             this.Loaded += new RoutedEventHandler(ShoppingAddEditItem_Loaded);
+            // Loaded fires at the first Show only; the reused window sets the focus again each
+            // time it is shown.
+            this.IsVisibleChanged += new DependencyPropertyChangedEventHandler(ShoppingAddEditItem_IsVisibleChanged);
             btnOk.Content = global::Resources.Resource.SyriLor.Done;
             btnCancel.Content = global::Resources.Resource.SyriLor.Cancel;
         }
 
         /// <summary>
-        /// ctnFocus names a control inside content. It is looked up by name when the window loads,
-        /// and nothing gets focus if no control matches.
+        /// ctnFocus names a control inside content. It is looked up by name when the window is
+        /// shown, and nothing gets focus if no control matches.
         /// </summary>
         public void AddContent(UIElement content, string ctnFocus)
         {
@@ -77,6 +81,12 @@ namespace SyriLor.WinApp
                     ctn.Focus();
                 }
             }
+        }
+
+        void ShoppingAddEditItem_IsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            if (this.IsVisible && this.IsLoaded)
+                this.Dispatcher.BeginInvoke(DispatcherPriority.Loaded, new Action(() => ShoppingAddEditItem_Loaded(this, null)));
         }
 
         private void btnCancel_Click(object sender, RoutedEventArgs e)

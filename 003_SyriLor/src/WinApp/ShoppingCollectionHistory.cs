@@ -97,9 +97,8 @@ namespace SyriLor.WinApp
             TimeSpan _timespan = _lastDate.Subtract(_firstDate);
             if ((totalPurchase - 1) == 0)
                 return 0.0;
-            // Days and the divisor are both ints, so the division drops the fraction before the
-            // cast: 10 days over 4 purchases gives 3.0, not 3.33.
-            return (double)(_timespan.Days / (totalPurchase - 1));
+            // The days are taken as a double, so 10 days over 4 purchases gives 3.33.
+            return (double)_timespan.Days / (totalPurchase - 1);
 
         }
 

@@ -580,7 +580,7 @@ namespace SyriLor.WinApp
                                 if (string.IsNullOrEmpty(txtItem.Text))
                                     continue;
                                 
-                                ShoppingListItem newItem = new ShoppingListItem(this._currentItem.DeviceID, this._currentItem.Id, txtItem.Text, txtQuantity.Text, this._currentItem.Id);
+                                ShoppingListItem newItem = new ShoppingListItem(this._currentItem.DeviceID, -1, txtItem.Text, txtQuantity.Text, this._currentItem.Id);
 
                                 ShoppingListItem foundItem = null;
                                 foreach (ShoppingListItem item in this._currentItem.Items)

@@ -118,6 +118,19 @@ namespace SyriLor.WinApp
 
                 if (defaultSortedColumn != null)
                 {
+                    // Remove arrow from a header sorted since, as the click handler does.
+                    if (this.lastSortedOnColumn != null && this.lastSortedOnColumn != defaultSortedColumn)
+                    {
+                        if (!string.IsNullOrEmpty(this.ColumnHeaderNotSortedTemplate))
+                        {
+                            this.lastSortedOnColumn.HeaderTemplate = this.TryFindResource(this.ColumnHeaderNotSortedTemplate) as DataTemplate;
+                        }
+                        else
+                        {
+                            this.lastSortedOnColumn.HeaderTemplate = null;
+                        }
+                    }
+
                     // Save the column being sorted on and the sort direction.
                     this.lastSortedOnColumn = defaultSortedColumn;
                     this.Sort(defaultSortedColumn.SortPropertyName, defaultSortedColumn.SortDirection);

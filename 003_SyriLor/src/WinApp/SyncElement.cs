@@ -480,8 +480,8 @@ namespace SyriLor.WinApp
 
             string outParameters = this._syncService.Synchronize(parameters, this._encoder.Encode(AppSettings.login + "," + AppSettings.password), AppSettings.AppID, AppSettings.Version, AppSettings.language);
             // The reply is '|'-separated: field 0 is "True" on success, field 2 the message and
-            // field 3 the XML payload. A reply with fewer than three fields throws
-            // IndexOutOfRangeException below.
+            // fields 3 on the XML payload, which may hold '|' itself. A reply with fewer than
+            // three fields throws IndexOutOfRangeException below.
             string[] outPars = outParameters.Split(new char[] { '|' });
             string status = outPars[0];
             this._processMessage = outPars[2];
@@ -489,7 +489,7 @@ namespace SyriLor.WinApp
             if (status == "True")
             {
                 this._processStatus = true;
-                outParameters = outPars[3];
+                outParameters = String.Join("|", outPars, 3, outPars.Length - 3);
                 // Procesar la respuesta del Server
                 this.ProcessResponse(outParameters);
             }
@@ -530,7 +530,7 @@ namespace SyriLor.WinApp
             if (status == "True")
             {
                 this._processStatus = true;
-                outParameters = outPars[3];
+                outParameters = String.Join("|", outPars, 3, outPars.Length - 3);
                 // Procesar la respuesta del Server
                 this.ProcessResponse(outParameters);
             }

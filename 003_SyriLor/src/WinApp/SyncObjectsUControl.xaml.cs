@@ -63,8 +63,10 @@ namespace SyriLor.WinApp {
         #region Handlers
 
         void lstSyncOptions_SelectionChanged(object sender, SelectionChangedEventArgs e) {
-            // The label shows the text of the newly selected option.
-            this.lblSelection.Content = (e.AddedItems[0] as ImageButton).Text;
+            // The label shows the text of the newly selected option; a deselection leaves it as
+            // it is.
+            if (e.AddedItems.Count > 0)
+                this.lblSelection.Content = (e.AddedItems[0] as ImageButton).Text;
         }
 
         private void SyncObjects_Loaded(object sender, RoutedEventArgs e) {

@@ -66,11 +66,11 @@ namespace SyriLor.WinApp
                             System.Windows.Controls.TreeViewItem tviNode = new System.Windows.Controls.TreeViewItem();
                             if(childNode.HasChildNodes){
                                 //Try to avoid Name1 for same node
-                                if(childNode.ChildNodes.Count == 1){
-                                    // A node with exactly one child is shown on one line as "Label
-                                    // : text" without recursing, so a lone child element is
-                                    // flattened into its InnerText. The name must be a key of dic,
-                                    // or the indexer throws KeyNotFoundException.
+                                if(childNode.ChildNodes.Count == 1 && childNode.FirstChild.NodeType != XmlNodeType.Element){
+                                    // A node whose only child is its text is shown on one line as
+                                    // "Label : text" without recursing; a lone child element is
+                                    // shown as a node of its own below. The name must be a key of
+                                    // dic, or the indexer throws KeyNotFoundException.
                                     tviNode.Header = dic[childNode.Name] + " : " + childNode.InnerText;
                                     tviNode.IsExpanded = true;
                                     tviParent.Items.Add(tviNode);

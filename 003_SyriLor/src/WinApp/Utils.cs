@@ -84,13 +84,12 @@ namespace SyriLor.WinApp
                 {
                     MemoryStream memStream = new MemoryStream(bytes);
                     // FileMode.Create overwrites any existing file with this name.
-                    FileStream writeStream = new FileStream(fullFileName, FileMode.Create);
-
-                    memStream.WriteTo(writeStream);
+                    using (FileStream writeStream = new FileStream(fullFileName, FileMode.Create))
+                    {
+                        memStream.WriteTo(writeStream);
+                    }
 
                     memStream.Close();
-                    writeStream.Close();
-                    writeStream.Dispose();
                 }
                 return true;
             }
@@ -115,21 +114,19 @@ namespace SyriLor.WinApp
                 long length;
                 string base64;
 
-                FileStream readStream = new FileStream(fullFileName, FileMode.Open, FileAccess.Read);
-                BinaryReader binReader = new BinaryReader(readStream);
-
-                length = readStream.Length;
-                bytes = new byte[length];
-
-                for (; i < length; i++)
+                using (FileStream readStream = new FileStream(fullFileName, FileMode.Open, FileAccess.Read))
+                using (BinaryReader binReader = new BinaryReader(readStream))
                 {
-                    // If the file gets shorter while it is being read, ReadByte throws and the
-                    // method returns an empty string.
-                    bytes[i] = binReader.ReadByte();
-                }
+                    length = readStream.Length;
+                    bytes = new byte[length];
 
-                binReader.Close();
-                readStream.Close();
+                    for (; i < length; i++)
+                    {
+                        // If the file gets shorter while it is being read, ReadByte throws and the
+                        // method returns an empty string.
+                        bytes[i] = binReader.ReadByte();
+                    }
+                }
 
                 base64 = Convert.ToBase64String(bytes);
 
