@@ -130,17 +130,13 @@ namespace DataConnection
 		 */
         private SQLiteConnection CreateConnection()
         {
-            SQLiteConnection conn;
-            string SqlCon;
             try
             {
                 _status = DbStatus.Ok;
 
-                SqlCon = _strConnection;
                 // The object is created but not opened here. ExecuteCommand opens it, and the data
                 // adapter opens it for selects.
-                conn = new SQLiteConnection(SqlCon) { };
-                return conn;
+                return new SQLiteConnection(_strConnection);
             }
             catch (Exception ex)
             {
@@ -148,11 +144,9 @@ namespace DataConnection
                 // NullReferenceException.
                 _status = DbStatus.Error;
 
-                SQLiteConnection error = null;
-
                 //conmensaje de error
                 _message = string.Format("Error trying to open a SyriLor database connection. \n{0}", ex.Message);
-                return error;
+                return null;
             }
         }
 
