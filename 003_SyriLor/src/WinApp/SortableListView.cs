@@ -288,24 +288,22 @@ namespace SyriLor.WinApp
         /// <param name="e">Argumentos del evento.</param>
         public void BtnDelete_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            var aux = e.OriginalSource as Button;
+            var button = e.OriginalSource as Button;
             // The command must come from a Button inside an item container. Otherwise item is null
             // and reading Content throws.
-            var item1 = this.ContainerFromElement(aux);
-            var item = item1 as ListViewItem;
-            var item2 = item.Content;
+            var item = this.ContainerFromElement(button) as ListViewItem;
             
             // Source of the raised event is the data item, not the button or container, so
             // handlers get the bound object directly.
-            RaiseEvent(new RoutedEventArgs(DeleteItemEvent, item2));
+            RaiseEvent(new RoutedEventArgs(DeleteItemEvent, item.Content));
         }
 
         public void BtnPreDelete_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            var aux = e.OriginalSource as ToggleButton;
+            var toggleButton = e.OriginalSource as ToggleButton;
             // Unlike DeleteItem, the source here is the ToggleButton itself, and it is null when
             // the command comes from another element type.
-            RaiseEvent(new RoutedEventArgs(PreDeleteItemEvent, aux));
+            RaiseEvent(new RoutedEventArgs(PreDeleteItemEvent, toggleButton));
         }
     }
 }
