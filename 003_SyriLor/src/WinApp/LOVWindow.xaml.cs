@@ -308,11 +308,11 @@ namespace SyriLor.WinApp
 
         private void btnPreDelete_Checked(object sender, RoutedEventArgs e)
         {
-            ToggleButton btnPreDeletesss = (ToggleButton)e.OriginalSource;
-            btnPreDeletesss.Opacity = 1;
+            ToggleButton btnPreDelete = (ToggleButton)e.OriginalSource;
+            btnPreDelete.Opacity = 1;
             // Deleting takes two steps. btnDelete takes its text from this Tag, and the template
             // trigger shows btnDelete only while this toggle is checked.
-            btnPreDeletesss.Tag = global::Resources.Resource.SyriLor.Delete as string;
+            btnPreDelete.Tag = global::Resources.Resource.SyriLor.Delete as string;
         }
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)

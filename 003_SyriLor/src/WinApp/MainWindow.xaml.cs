@@ -382,17 +382,17 @@ namespace SyriLor.WinApp
             SQLiteConnection dbConnection = new SQLiteConnection(settings.ConnectionString);
 
             // Check if column exists on user db (Version)
-            string sqlStringCommand1 = "SELECT name FROM sqlite_master WHERE name='Version'";
+            string sqlStringCommand = "SELECT name FROM sqlite_master WHERE name='Version'";
 
 
             dbConnection.Open();
-            SQLiteCommand myCommand1 = new SQLiteCommand(sqlStringCommand1, dbConnection);
+            SQLiteCommand checkCommand = new SQLiteCommand(sqlStringCommand, dbConnection);
             // HasRows is true when sqlite_master lists any object named 'Version'. The query does
             // not check whether that object is a table.
             bool rows;
-            using (SQLiteDataReader reader = myCommand1.ExecuteReader())
+            using (SQLiteDataReader reader = checkCommand.ExecuteReader())
                 rows = reader.HasRows;
-            myCommand1.Dispose();
+            checkCommand.Dispose();
 
             dbConnection.Close();
             dbConnection.Dispose();

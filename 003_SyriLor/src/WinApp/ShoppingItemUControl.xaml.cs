@@ -400,13 +400,13 @@ namespace SyriLor.WinApp
                         // Each item prints on its own line after two tabs as "name (quantity)".
                         // The parentheses are left out when the quantity is empty. For example,
                         // "Item:\n\t\tMilk (2)".
-                        for (int i2 = 0; i2 < this._currentItem.Items.Count; i2++)
+                        for (int itemIndex = 0; itemIndex < this._currentItem.Items.Count; itemIndex++)
                         {
                             sb.Append("\n\t\t");
-                            sb.Append(this._currentItem.Items[i2].Name.Trim());
+                            sb.Append(this._currentItem.Items[itemIndex].Name.Trim());
                             sb.Append(" ");
-                            if (!string.IsNullOrEmpty(this._currentItem.Items[i2].Quantity))
-                                sb.Append("(" + this._currentItem.Items[i2].Quantity.Trim() + ")");
+                            if (!string.IsNullOrEmpty(this._currentItem.Items[itemIndex].Quantity))
+                                sb.Append("(" + this._currentItem.Items[itemIndex].Quantity.Trim() + ")");
                             else
                                 sb.Append("");
                         }

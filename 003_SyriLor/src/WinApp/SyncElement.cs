@@ -147,9 +147,9 @@ namespace SyriLor.WinApp
                     }
                     break;
                 case "All":
-                    ShoppingCollectionHistory shopHHistory = new ShoppingCollectionHistory();
-                    List<ShoppingListItemHistory> shopItemsHHistory = shopHHistory.GetData();
-                    foreach (ShoppingListItemHistory shopItem in shopItemsHHistory)
+                    ShoppingCollectionHistory shopHistoryAll = new ShoppingCollectionHistory();
+                    List<ShoppingListItemHistory> shopItemsHistoryAll = shopHistoryAll.GetData();
+                    foreach (ShoppingListItemHistory shopItem in shopItemsHistoryAll)
                     {
                         if (!this._syncTotalItems.ContainsKey(shopItem.FullID))
                             this._syncTotalItems.Add(shopItem.FullID, shopItem);
@@ -594,13 +594,13 @@ namespace SyriLor.WinApp
             string outParameters;
             string[] outPars;
             string status;
-            bool mustI = true;
+            bool mustContinue = true;
             // Reset because the "M" and "Item" handling in ProcessResponse depends on the phase.
             this._syncPhase = "SyncPhase1";
             // remainInit comes from the first reply and stays fixed. Progress is remainInit minus
             // the latest Remain, e.g. 120 then 70 reports 50 of 120.
             int remainInit = -1;
-            while (mustI)
+            while (mustContinue)
             { 
                 this._processStatus = false;
                 this._processMessage = String.Empty;
@@ -630,7 +630,7 @@ namespace SyriLor.WinApp
                     // The loop only ends when a reply reports Remain 0 or less, or has no Remain
                     // at all.
                     if (this._remainItems <= 0)
-                        mustI = false;
+                        mustContinue = false;
 
                     this.ReportProcessChange(new SyncEventArgs(Resources.Resource.SyriLor.Receiving, itemType, remainInit, remainInit - this._remainItems ));
                 }
@@ -700,27 +700,27 @@ namespace SyriLor.WinApp
                     Application.Current.Dispatcher.Invoke( System.Windows.Threading.DispatcherPriority.Normal, new Action(
                       delegate()
                       {
-                          SyncDialogMessage msgs = new SyncDialogMessage(item.SyncResponseStatus, msg, item.Type.SingleName);
+                          SyncDialogMessage dialog = new SyncDialogMessage(item.SyncResponseStatus, msg, item.Type.SingleName);
                           XmlDocument doc = new XmlDocument();
                           doc.LoadXml(item.ClassToXml());
-                          msgs.ElementOne = doc.FirstChild;
+                          dialog.ElementOne = doc.FirstChild;
                           // ElementTwo is set only when the sent item is found in the batch.
                           if (this._syncPhase1Items.ContainsKey(item.FullID))
                           {
                               doc.LoadXml(this._syncPhase1Items[item.FullID].ClassToXml());
-                              msgs.ElementTwo = doc.FirstChild;
+                              dialog.ElementTwo = doc.FirstChild;
                           }
-                          msgs.ShowDialog();
+                          dialog.ShowDialog();
 
-                          option = msgs.OptionSelected;
+                          option = dialog.OptionSelected;
 
-                          if (msgs.IsAllSelected.HasValue)
+                          if (dialog.IsAllSelected.HasValue)
                           {
-                              if (msgs.IsAllSelected == true)
+                              if (dialog.IsAllSelected == true)
                               {
                                   // Add cannot collide, because this branch runs only when no
                                   // choice is stored for this status.
-                                  this._syncOptionList.Add(item.SyncResponseStatus, msgs.OptionSelected);
+                                  this._syncOptionList.Add(item.SyncResponseStatus, dialog.OptionSelected);
                               }
                           }
                       }));
