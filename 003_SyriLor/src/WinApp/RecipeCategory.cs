@@ -353,13 +353,13 @@ namespace SyriLor.WinApp
 				return "";
 		}
 		public string GetInstanceField( object obj, string name) {
-			RecipeCategory recipe = (obj as RecipeCategory);
+			RecipeCategory category = (obj as RecipeCategory);
 			if( obj != null)
-				return recipe.FieldValue( name);
+				return category.FieldValue( name);
 			else
 				return null;
 		}
-		public void DeleteItem(object recipe)	{
+		public void DeleteItem(object item)	{
 			throw new NotSupportedException();
 		}
 	}

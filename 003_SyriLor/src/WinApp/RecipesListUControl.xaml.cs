@@ -650,10 +650,10 @@ namespace SyriLor.WinApp
 
                     // A new, empty recipe is opened for insertion. The close handler reloads the
                     // list so it appears, except in the category view.
-                    Recipe _r = new Recipe();
+                    Recipe recipe = new Recipe();
 
                     //Show the recipe control
-                    RecipeItemUControl recipeItem = new RecipeItemUControl(this._mainWindow,_r, UpdateType.Insert);
+                    RecipeItemUControl recipeItem = new RecipeItemUControl(this._mainWindow,recipe, UpdateType.Insert);
 
                     recipeItem.CloseUserControlEvent += new EventHandler(RecipeItem_CloseUserControlEventHandler);
 
@@ -731,7 +731,7 @@ namespace SyriLor.WinApp
 
             // With 5 items, from index 2 the next recipe is 3 and prev and next stay true. From
             // index 3 it is 4 and next turns false.
-            Recipe _r = gridViewItems.Items[pos + 1] as Recipe;
+            Recipe recipe = gridViewItems.Items[pos + 1] as Recipe;
 
             int currpos = pos + 1;
             bool prev = false;
@@ -749,7 +749,7 @@ namespace SyriLor.WinApp
 
             // The recipe is read again from the database by ID and DeviceID. The new control gets
             // the same close and navigation handlers.
-            RecipeItemUControl recipeItem = new RecipeItemUControl(this._mainWindow, Recipe.GetRecipeDB(_r.ID.ToString(), _r.DeviceID), UpdateType.Update, prev, next);
+            RecipeItemUControl recipeItem = new RecipeItemUControl(this._mainWindow, Recipe.GetRecipeDB(recipe.ID.ToString(), recipe.DeviceID), UpdateType.Update, prev, next);
 
             //Define a handler for the menu close
             recipeItem.CloseUserControlEvent += new EventHandler(RecipeItem_CloseUserControlEventHandler);
@@ -767,7 +767,7 @@ namespace SyriLor.WinApp
             int pos = GetRecipeIndex(r.Recipe);
 
             // Mirror of the next handler: from index 1 the recipe at 0 opens with prev false.
-            Recipe _r = gridViewItems.Items[pos - 1] as Recipe;
+            Recipe recipe = gridViewItems.Items[pos - 1] as Recipe;
 
             int currpos = pos - 1;
             bool prev = false;
@@ -783,7 +783,7 @@ namespace SyriLor.WinApp
                 next = true;
             }
 
-            RecipeItemUControl recipeItem = new RecipeItemUControl(this._mainWindow, Recipe.GetRecipeDB(_r.ID.ToString(), _r.DeviceID), UpdateType.Update, prev, next);
+            RecipeItemUControl recipeItem = new RecipeItemUControl(this._mainWindow, Recipe.GetRecipeDB(recipe.ID.ToString(), recipe.DeviceID), UpdateType.Update, prev, next);
              
             //Define a handler for the menu close
             recipeItem.CloseUserControlEvent += new EventHandler(RecipeItem_CloseUserControlEventHandler);

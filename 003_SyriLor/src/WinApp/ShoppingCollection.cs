@@ -57,17 +57,17 @@ namespace SyriLor.WinApp
 
                 DataTable tableShop = ShoppingListItem.GetShopping(oShop.Id.ToString(), oShop.DeviceID);
 
-                foreach (DataRow regShop1 in tableShop.Rows)
+                foreach (DataRow regShopItem in tableShop.Rows)
                 {
                     ShoppingListItem oShopItem = new ShoppingListItem();
 
-                    oShopItem.Id = Convert.ToInt32(regShop1[ShoppingListItem._ID].ToString());
-                    oShopItem.Name = regShop1[ShoppingListItem._NAME].ToString();
-                    oShopItem.Quantity = regShop1[ShoppingListItem._QUANTITY].ToString();
+                    oShopItem.Id = Convert.ToInt32(regShopItem[ShoppingListItem._ID].ToString());
+                    oShopItem.Name = regShopItem[ShoppingListItem._NAME].ToString();
+                    oShopItem.Quantity = regShopItem[ShoppingListItem._QUANTITY].ToString();
                     oShopItem.ShoppingListId = oShop.Id;
                     oShopItem.DeviceId = oShop.DeviceID;
                     // Any value other than "0" after trimming counts as completed.
-                    oShopItem.Completed = regShop1[ShoppingListItem._COMPLETED].ToString().Trim() == "0" ? false : true;
+                    oShopItem.Completed = regShopItem[ShoppingListItem._COMPLETED].ToString().Trim() == "0" ? false : true;
                     oShop.Items.Add(oShopItem);
                 }
 				_shoppingCollection.Add(oShop);

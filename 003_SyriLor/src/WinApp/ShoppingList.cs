@@ -178,13 +178,13 @@ namespace SyriLor.WinApp
 			dbHelper.AddField(_SYNC_VERSION, _syncVersion);
 			dbHelper.AddField(_MODIFIEDSINCESYNC, _modifiedSinceSync);
 
-			string id = Connector.Sqlite.ExecuteCommand(dbHelper.GetCommand(updateType));
+			string result = Connector.Sqlite.ExecuteCommand(dbHelper.GetCommand(updateType));
 			// Items are saved with _syncUpdateType, not with the updateType passed in.
 			if (includeItems)
 			{
 				SaveShoppingItems(_syncUpdateType);
 			}
-			return id;
+			return result;
 		}
 
 		/// <summary>
@@ -336,10 +336,10 @@ namespace SyriLor.WinApp
 			oShop.Name = row[_NAME].ToString();
 			oShop.Comments = row[_COMMENTS].ToString();
 			oShop.DeviceID = row[_DEVICE_ID].ToString();
-			Int32 status = Convert.ToInt32(row[_MODIFIEDSINCESYNC].ToString());
-			oShop.ModifiedSinceSync = status;
+			Int32 modifiedSinceSync = Convert.ToInt32(row[_MODIFIEDSINCESYNC].ToString());
+			oShop.ModifiedSinceSync = modifiedSinceSync;
 			oShop._syncVersion = Convert.ToInt32(row[_SYNC_VERSION].ToString());
-			if (status == 0)
+			if (modifiedSinceSync == 0)
 				oShop.Status = "U";
 			else
 				oShop.Status = "M";
@@ -591,7 +591,7 @@ namespace SyriLor.WinApp
 		/// </summary>
 		public void LoadFromXML(XmlNode xmlData)
 		{
-			string xmldata = string.Empty;
+			string listItems = string.Empty;
 			string[] ids = xmlData.Attributes["Id"].Value.Split(',');
 			_id = Convert.ToInt32(ids[0]);
 			_deviceId = ids[1];
@@ -607,12 +607,12 @@ namespace SyriLor.WinApp
 			}
 			if (xmlData.SelectSingleNode("ItemList") != null)
 			{
-				xmldata = xmlData.SelectSingleNode("ItemList").InnerXml;
-				if (!string.IsNullOrEmpty(xmldata))
+				listItems = xmlData.SelectSingleNode("ItemList").InnerXml;
+				if (!string.IsNullOrEmpty(listItems))
 				{
 					// Existing items are kept. Incoming names already in the list are skipped by
 					// AddItem.
-					LoadXMLListItems(xmldata);
+					LoadXMLListItems(listItems);
 				}
 			}
 		}

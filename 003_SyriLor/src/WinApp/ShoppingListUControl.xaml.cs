@@ -116,13 +116,13 @@ namespace SyriLor.WinApp
         private void InitializeToolBar()
         {
             //Toolbar icons
-            ImageButtonToolbar btnSaveExit = new ImageButtonToolbar("btnBack", "/Resources/Images/FrameMenuButtonBack.png", "/Resources/Images/FrameMenuButtonLower2.png"
+            ImageButtonToolbar btnBack = new ImageButtonToolbar("btnBack", "/Resources/Images/FrameMenuButtonBack.png", "/Resources/Images/FrameMenuButtonLower2.png"
                 , global::Resources.Resource.SyriLor.Back, global::Resources.Resource.SyriLor.Back);
-            _toolBarItemsSource.Add(btnSaveExit);
+            _toolBarItemsSource.Add(btnBack);
 
-            ImageButtonToolbar btnNewProduct = new ImageButtonToolbar("btnAdd", "/Resources/Images/FrameMenuButtonNew.png", "/Resources/Images/FrameMenuButtonLower.png"
+            ImageButtonToolbar btnAdd = new ImageButtonToolbar("btnAdd", "/Resources/Images/FrameMenuButtonNew.png", "/Resources/Images/FrameMenuButtonLower.png"
                 , global::Resources.Resource.SyriLor.AddShoppingListbtn, global::Resources.Resource.SyriLor.AddShoppingListtt);
-            _toolBarItemsSource.Add(btnNewProduct);
+            _toolBarItemsSource.Add(btnAdd);
 
             ImageButtonToolbar btnDelete = new ImageButtonToolbar("btnDelete", "/Resources/Images/FrameMenuButtonDelete.png", "/Resources/Images/FrameMenuButtonLower.png"
                 , global::Resources.Resource.SyriLor.DeleteShoppingListbtn, global::Resources.Resource.SyriLor.DeleteShoppingListtt);
@@ -150,8 +150,8 @@ namespace SyriLor.WinApp
                     OnCloseUserControl();
                     break;
                 case "btnAdd":
-                    ShoppingList l = new ShoppingList();
-                    ShoppingItemUControl ctrlShoppingItem = new ShoppingItemUControl(_mainWindow, l, UpdateType.Insert);
+                    ShoppingList shoppingList = new ShoppingList();
+                    ShoppingItemUControl ctrlShoppingItem = new ShoppingItemUControl(_mainWindow, shoppingList, UpdateType.Insert);
                     // When the editor closes, the grid is reloaded so the new list appears.
                     ctrlShoppingItem.CloseUserControlEvent += new System.EventHandler(ctrlShoppingItem_CloseUserControlEventHandler);
                     _mainWindow.AddChild(ctrlShoppingItem);
@@ -210,11 +210,11 @@ namespace SyriLor.WinApp
 
                     if (dep == null) return;
 
-                    ShoppingList l = (ShoppingList)this.gridViewItems.ItemContainerGenerator.
+                    ShoppingList shoppingList = (ShoppingList)this.gridViewItems.ItemContainerGenerator.
                         ItemFromContainer(dep);
 
 
-                    ShoppingItemUControl ctrlShoppingItem = new ShoppingItemUControl(_mainWindow, l, UpdateType.Update);
+                    ShoppingItemUControl ctrlShoppingItem = new ShoppingItemUControl(_mainWindow, shoppingList, UpdateType.Update);
                     ctrlShoppingItem.CloseUserControlEvent += new System.EventHandler(ctrlShoppingItem_CloseUserControlEventHandler);
                     _mainWindow.AddChild(ctrlShoppingItem);
                 }
@@ -230,13 +230,13 @@ namespace SyriLor.WinApp
         /// </summary>
         public void SortableListView_ItemDeleted(object sender, RoutedEventArgs e)
         {
-            ShoppingList p = e.OriginalSource as ShoppingList;
+            ShoppingList shoppingList = e.OriginalSource as ShoppingList;
 
             try
             {
                 // A failure is shown in a message box. The grid is refreshed only when Done is
                 // pressed.
-                _shoppingCollection.DeleteItem(p);
+                _shoppingCollection.DeleteItem(shoppingList);
             }
             catch (System.Exception ex)
             {
