@@ -312,7 +312,7 @@ namespace SyriLor.WinApp
             btnPreDelete.Opacity = 1;
             // Deleting takes two steps. btnDelete takes its text from this Tag, and the template
             // trigger shows btnDelete only while this toggle is checked.
-            btnPreDelete.Tag = global::Resources.Resource.SyriLor.Delete as string;
+            btnPreDelete.Tag = global::Resources.Resource.SyriLor.Delete;
         }
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
@@ -341,7 +341,7 @@ namespace SyriLor.WinApp
         private void btnDeleteMode_Click(object sender, RoutedEventArgs e)
         {
             IsDeleteMode = true;
-            btnOk.Content = global::Resources.Resource.SyriLor.Done as string;
+            btnOk.Content = global::Resources.Resource.SyriLor.Done;
             btnCancel.Visibility = System.Windows.Visibility.Collapsed;
             btnDeleteMode.Visibility = System.Windows.Visibility.Collapsed;
             InitializeGrid();

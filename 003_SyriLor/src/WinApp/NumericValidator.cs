@@ -16,7 +16,7 @@ namespace SyriLor.WinApp
         public override ValidationResult Validate(object value,
         CultureInfo cultureInfo)
         {
-            string str = (value ?? string.Empty).ToString() as string;
+            string str = (value ?? string.Empty).ToString();
 
             if ((value != null) && !String.IsNullOrEmpty(str))
             {

@@ -1191,7 +1191,7 @@ namespace SyriLor.WinApp
             if (xmlData.SelectSingleNode("Info/" + RecipeDbFields.RecipesFields[_SHARED_DATE]) != null)
             {
                 _sharedDate = ReliUtils.ConverToDateTime(xmlData.SelectSingleNode("Info/" +
-                                                               RecipeDbFields.RecipesFields[_SHARED_DATE]).InnerText.ToString());
+                                                               RecipeDbFields.RecipesFields[_SHARED_DATE]).InnerText);
             }
             if (xmlData.SelectSingleNode("Info/Categories") != null)
             {

@@ -326,7 +326,7 @@ namespace SyriLor.WinApp
                     CategoryItems c = new CategoryItems();
                     // Loaded anew each time the Filter view opens, with IsSelected unset until the
                     // saved filters are applied below. The category picker gets this list.
-                    _LOVItemsSource = (IEnumerable)c.GetAllInstances("");
+                    _LOVItemsSource = c.GetAllInstances("");
 
                     // Empty when no filter has been saved, and then all recipes are listed.
                     string filter = GetTableFiltersDB();
@@ -336,7 +336,7 @@ namespace SyriLor.WinApp
                         //The refresh is make it two times, ueu to a problem with the wrap panel and the list of recipe filtered by a category
                         //when the lov list is cancelled.
                         gridViewItems.ItemsSource = null;
-                        gridViewItems.ItemsSource = (IEnumerable)this._navegableSource.Current.GetAllInstances(string.Empty);
+                        gridViewItems.ItemsSource = this._navegableSource.Current.GetAllInstances(string.Empty);
                     }
                     else
                     {
@@ -389,7 +389,7 @@ namespace SyriLor.WinApp
                     this._navegableSource.Add(_rItems, false);//secondary list
 
                     gridViewItems.ItemsSource = null;
-                    gridViewItems.ItemsSource = (IEnumerable)this._navegableSource.Current.GetAllInstances(string.Empty);
+                    gridViewItems.ItemsSource = this._navegableSource.Current.GetAllInstances(string.Empty);
                     RefresGrid();
 
                     gridViewItems.ItemContainerStyleSelector = new ListViewItemStyleSelector("GridViewItemStyle1", "GridViewItemStyle2");

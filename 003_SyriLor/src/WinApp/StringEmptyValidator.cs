@@ -13,7 +13,7 @@ namespace SyriLor.WinApp
         CultureInfo cultureInfo)
         {
             // Null becomes empty and fails. Whitespace is not trimmed, so "  " passes.
-            string str = (value ?? string.Empty).ToString() as string;
+            string str = (value ?? string.Empty).ToString();
 
             if (String.IsNullOrEmpty(str))
             {

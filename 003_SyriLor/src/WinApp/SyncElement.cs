@@ -763,7 +763,7 @@ namespace SyriLor.WinApp
                             // version in phase 2.
                             case "MD":
                                 // Enviar la Segunda Fase con la version reemplazada
-                                ISyncObjectItems originalItem = (ISyncObjectItems)this._syncPhase1Items[item.FullID];
+                                ISyncObjectItems originalItem = this._syncPhase1Items[item.FullID];
                                 originalItem.Status = "M";
                                 this._syncPhase2Items.Add(originalItem.FullID, originalItem);
                                 break;
