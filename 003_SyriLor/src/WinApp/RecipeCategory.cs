@@ -191,9 +191,7 @@ namespace SyriLor.WinApp
 				dbHelper.AddField( _ID, _id);
 
 			// Returns the error text from ExecuteCommand.
-			string error = Connector.Sqlite.ExecuteCommand( dbHelper.GetCommand(updateType));
-
-			return error;
+			return Connector.Sqlite.ExecuteCommand( dbHelper.GetCommand(updateType));
 		}
 
 		/// <summary>

@@ -112,7 +112,6 @@ namespace SyriLor.WinApp
 
                 byte[] bytes;
                 long length;
-                string base64;
 
                 using (FileStream readStream = new FileStream(fullFileName, FileMode.Open, FileAccess.Read))
                 using (BinaryReader binReader = new BinaryReader(readStream))
@@ -128,9 +127,7 @@ namespace SyriLor.WinApp
                     }
                 }
 
-                base64 = Convert.ToBase64String(bytes);
-
-                return base64;
+                return Convert.ToBase64String(bytes);
             }
             catch
             {
