@@ -682,7 +682,7 @@ namespace SyriLor.WinApp
             this._controlAddEdit.IsNewItem = false;
             this._controlAddEdit.Item = item;
             this._controlAddEdit.Width = lstItems.ActualWidth;
-            this._controlAddEdit.Height = 122;
+            this._controlAddEdit.Height = POPUPHEIGHT;
 
             UIElement uiElem = this.FindResource("ItemEditTemplate") as System.Windows.UIElement;
             this._controlAddEdit.AddContent(uiElem, "txtItem");
@@ -764,7 +764,7 @@ namespace SyriLor.WinApp
         {
             this._controlAddEdit.ContentName = "NameEditTemplate";
             this._controlAddEdit.Width = txtName.ActualWidth;
-            this._controlAddEdit.Height = 122;
+            this._controlAddEdit.Height = POPUPHEIGHT;
 
             UIElement uiElem = this.FindResource("NameEditTemplate") as System.Windows.UIElement;
             this._controlAddEdit.AddContent(uiElem,"txtEditName");
@@ -833,7 +833,7 @@ namespace SyriLor.WinApp
             this._controlAddEdit.ButtonOK.IsEnabled = true;
             this._controlAddEdit.ContentName = "CommentEditTemplate";
             this._controlAddEdit.Width = txtComments.ActualWidth;
-            this._controlAddEdit.Height = 140;
+            this._controlAddEdit.Height = COMMENTS_HEIGHT;
 
             UIElement uiElem = this.FindResource("CommentEditTemplate") as System.Windows.UIElement;
             this._controlAddEdit.AddContent(uiElem, "txtEditComments");
