@@ -190,9 +190,9 @@ namespace SyriLor.WinApp
             // existing _id as the key.
             if (updateType == UpdateType.Insert)
             {
-                int res = dbHelper.GetLastId();
-                dbHelper.AddField(_ID, res);
-                _id = res;
+                int id = dbHelper.GetLastId();
+                dbHelper.AddField(_ID, id);
+                _id = id;
             }
             else
                 dbHelper.AddField(_ID, _id);

@@ -462,7 +462,7 @@ namespace SyriLor.WinApp
             return "@" + field;
         }
 
-        private object GetFormatedValues(string p)
+        private object GetFormatedValues(string prefix)
         {
             // Names are split back out on commas, so a field name with a comma in it would break
             // the list of values. With no fields, this yields a single bare "@".
@@ -472,7 +472,7 @@ namespace SyriLor.WinApp
             int index = 0;
             foreach (string value in values)
             {
-                fortmatedValues.AppendFormat("{0}{1}{2}", (index == 0 ? string.Empty : ","), p, value);
+                fortmatedValues.AppendFormat("{0}{1}{2}", (index == 0 ? string.Empty : ","), prefix, value);
                 index++;
             }
 
