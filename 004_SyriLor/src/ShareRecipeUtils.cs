@@ -78,7 +78,6 @@ namespace SyriLor
             // longer than the string, ending in a zero byte; an empty string gives a single zero
             // byte.
             byte[] HTMLCharacters = new byte[ConvertString.Length + 1];
-            MemoryStream FillMemory;
             char[] Charact = new char[ConvertString.Length + 1];
 
 
@@ -94,9 +93,7 @@ namespace SyriLor
                 // above 255 are silently truncated, e.g. 'Ā' (256) becomes 0.
                 HTMLCharacters[x] = unchecked((byte)Charact[x]);
             }
-            FillMemory = new MemoryStream(HTMLCharacters);
-
-            return FillMemory;
+            return new MemoryStream(HTMLCharacters);
         }
 
         ///<summary>
@@ -227,11 +224,11 @@ namespace SyriLor
                                            string EstPrepTime, string EstCalServ, string Img, IList<string> Categories, string Lng)
         {
             string encabezado = "Recipe";                 //Primer dato, todos tendran un nodo con este contenido,
-            string[] data01 = { "Name", "IngList", "Prep", "Comments", "EstServ", "EstPrepTime", "EstCalServ", "Img", "Info" };
-            string[] data02 = { "Ing" };
-            string[] data03 = { "Name", "Qty" };
-            string[] data04 = { "Categories", "Lng" };
-            string[] data05 = { "Cat" };
+            string[] recipeNodes = { "Name", "IngList", "Prep", "Comments", "EstServ", "EstPrepTime", "EstCalServ", "Img", "Info" };
+            string[] ingredientNode = { "Ing" };
+            string[] ingredientFields = { "Name", "Qty" };
+            string[] infoNodes = { "Categories", "Lng" };
+            string[] categoryNode = { "Cat" };
 
             XmlDocument Stream = new XmlDocument();                         //Donde guardaremos todo.
 
@@ -248,10 +245,10 @@ namespace SyriLor
             XmlNodesFather = Stream.CreateElement(encabezado);
 
             // Emission order here defines the positional layout that FillData and ValidateXml
-            // expect; changing data01 order breaks both readers.
-            for (int i = 0; i < data01.Length; i++)            //Este ciclo se realizara por cada nodo a guardar de primer nivel
+            // expect; changing recipeNodes order breaks both readers.
+            for (int i = 0; i < recipeNodes.Length; i++)            //Este ciclo se realizara por cada nodo a guardar de primer nivel
             {                                               //En este caso son: "Name, IngList, Prep, Comments, EstServ, EstPrepTime, EstCalServ, Img, Info"
-                XmlNodesEndAll = Stream.CreateElement(data01[i]);   //Creacion de los nodos de primer nivel
+                XmlNodesEndAll = Stream.CreateElement(recipeNodes[i]);   //Creacion de los nodos de primer nivel
 
                 switch (i)
                 {
@@ -264,14 +261,14 @@ namespace SyriLor
                         {
                             for (int x = 0; x < IngName.Count; x++)         //Este ciclo crea la lista de ingredientes
                             {                                           //carga el nombre de cada ingrediente y su respectiva
-                                XmlNodeIng = Stream.CreateElement(data02[0]);     //cantidad.
+                                XmlNodeIng = Stream.CreateElement(ingredientNode[0]);     //cantidad.
                                     XmlNodesEndAll.AppendChild(XmlNodeIng);         //Ing
 
-                                XmlNodeIngName = Stream.CreateElement(data03[0]);           // - Name
+                                XmlNodeIngName = Stream.CreateElement(ingredientFields[0]);           // - Name
                                 XmlNodeIngName.InnerText = IngName[x];
                                     XmlNodeIng.AppendChild(XmlNodeIngName);
                                         
-                                XmlNodeIngQty = Stream.CreateElement(data03[1]);            // - Qty
+                                XmlNodeIngQty = Stream.CreateElement(ingredientFields[1]);            // - Qty
                                 // Missing quantity for this index throws on Qty[x]; it is caught
                                 // and the Qty element is left empty rather than aborting the
                                 // document.
@@ -342,9 +339,9 @@ namespace SyriLor
                         }
                     case 8: //Info
                         {
-                            for (int x = 0; x < data04.Length; x++)         //En este nodo se guardaran los otros nodos
+                            for (int x = 0; x < infoNodes.Length; x++)         //En este nodo se guardaran los otros nodos
                             {                                           //encargados de los datos sobre el platillo.
-                                XmlNodesInfoList = Stream.CreateElement(data04[x]);
+                                XmlNodesInfoList = Stream.CreateElement(infoNodes[x]);
                                     XmlNodesEndAll.AppendChild(XmlNodesInfoList);
 
                                 switch (x)
@@ -353,7 +350,7 @@ namespace SyriLor
                                         {
                                             for (int y = 0; y < Categories.Count; y++)
                                             {
-                                                XmlNodesCategories = Stream.CreateElement(data05[0]);
+                                                XmlNodesCategories = Stream.CreateElement(categoryNode[0]);
                                                     XmlNodesInfoList.AppendChild(XmlNodesCategories);
                                                 XmlNodesCategories.InnerText = Categories[y];
                                             }
@@ -403,11 +400,11 @@ namespace SyriLor
         public static bool GetErrorMessageParameters(string ErrorMessage,
                                                      out bool Succes, out string Instructions, out string Message, out string Response)
         {
-            int[] Lenght = new int[3];
+            int[] SeparatorIndex = new int[3];
             // Positions of the first three '|'; each search starts after the previous one.
-            Lenght[0] = ErrorMessage.IndexOf('|', 0);
-            Lenght[1] = ErrorMessage.IndexOf('|', Lenght[0] + 1);
-            Lenght[2] = ErrorMessage.IndexOf('|', Lenght[1] + 1);
+            SeparatorIndex[0] = ErrorMessage.IndexOf('|', 0);
+            SeparatorIndex[1] = ErrorMessage.IndexOf('|', SeparatorIndex[0] + 1);
+            SeparatorIndex[2] = ErrorMessage.IndexOf('|', SeparatorIndex[1] + 1);
 
             Succes = false;
             Instructions = null;
@@ -418,14 +415,14 @@ namespace SyriLor
 
             // Fewer than three separators means the message is not in CreateErrorMessage format;
             // outputs stay at their defaults.
-            if (Lenght[0] == -1 || Lenght[1] == -1 || Lenght[2] == -1)
+            if (SeparatorIndex[0] == -1 || SeparatorIndex[1] == -1 || SeparatorIndex[2] == -1)
             {
                 return false;
             }
-            SuccesString = ErrorMessage.Substring(0, Lenght[0]);
-            Instructions = ErrorMessage.Substring(Lenght[0] + 1, Lenght[1] - Lenght[0] - 1);
-            Message = ErrorMessage.Substring(Lenght[1] + 1, Lenght[2] - Lenght[1] - 1);
-            Response = ErrorMessage.Substring(Lenght[2] + 1);
+            SuccesString = ErrorMessage.Substring(0, SeparatorIndex[0]);
+            Instructions = ErrorMessage.Substring(SeparatorIndex[0] + 1, SeparatorIndex[1] - SeparatorIndex[0] - 1);
+            Message = ErrorMessage.Substring(SeparatorIndex[1] + 1, SeparatorIndex[2] - SeparatorIndex[1] - 1);
+            Response = ErrorMessage.Substring(SeparatorIndex[2] + 1);
             
             // Throws FormatException if the first field is not "True"/"False" (case-insensitive),
             // after the other outputs are already set.
@@ -437,11 +434,11 @@ namespace SyriLor
         public static int ValidateXml(string XMLStream)
         {
             string primer = "Recipe";               //Debe ser el HEADER o Encabezado
-            string[] data01 = { "Name", "IngList", "Prep", "Comments", "EstServ", "EstPrepTime", "EstCalServ", "Img", "Info" };
-            string[] data02 = { "Ing" };
-            string[] data03 = { "Name", "Qty" };
-            string[] data04 = { "Categories", "Lng" };
-            string[] data05 = { "Cat" };
+            string[] recipeNodes = { "Name", "IngList", "Prep", "Comments", "EstServ", "EstPrepTime", "EstCalServ", "Img", "Info" };
+            string[] ingredientNode = { "Ing" };
+            string[] ingredientFields = { "Name", "Qty" };
+            string[] infoNodes = { "Categories", "Lng" };
+            string[] categoryNode = { "Cat" };
 
             XmlDocument Stream = new XmlDocument();
             XmlNode Child;
@@ -463,9 +460,9 @@ namespace SyriLor
                 {
                     for (int i = 0; i < Child.ChildNodes.Count; i++)    //Valida que los nodos de primer nivel tengan
                     {                                               //los nombres explicados arriba.
-                        // More than nine children runs past data01 and throws, caught as -1; fewer
+                        // More than nine children runs past recipeNodes and throws, caught as -1; fewer
                         // than nine passes this loop but the later checks may reject it.
-                        if (Child.ChildNodes[i].Name != data01[i]) { return -1; }
+                        if (Child.ChildNodes[i].Name != recipeNodes[i]) { return -1; }
                     }
                 }
                 catch
@@ -484,16 +481,16 @@ namespace SyriLor
                 {
                     for (int j = 0; j < Child.ChildNodes[1].ChildNodes.Count; j++)
                     {
-                        if (Child.ChildNodes[1].ChildNodes[j].Name != data02[0]) { return -1; }
+                        if (Child.ChildNodes[1].ChildNodes[j].Name != ingredientNode[0]) { return -1; }
 
                         if (Child.ChildNodes[1].ChildNodes[j].HasChildNodes)
                         {
                             for (int k = 0; k < Child.ChildNodes[1].ChildNodes[j].ChildNodes.Count; k++)
                             {
-                                // An Ing with a third child indexes past data03 and is rejected;
+                                // An Ing with a third child indexes past ingredientFields and is rejected;
                                 // one with only Name passes here but FillData would throw reading
                                 // Qty.
-                                if (Child.ChildNodes[1].ChildNodes[j].ChildNodes[k].Name != data03[k]) { return -1; }
+                                if (Child.ChildNodes[1].ChildNodes[j].ChildNodes[k].Name != ingredientFields[k]) { return -1; }
                             }
                         }
                         else { return -1; }
@@ -520,17 +517,17 @@ namespace SyriLor
                     {
                         try
                         {
-                            if (Child.LastChild.ChildNodes[l].Name != data04[l])
+                            if (Child.LastChild.ChildNodes[l].Name != infoNodes[l])
                             { return -1; }
 
                             // Categories may be empty; only its children, when present, must be
                             // Cat.
-                            if ((Child.LastChild.ChildNodes[l].Name == data04[0]) && (Child.LastChild.ChildNodes[l].HasChildNodes))
+                            if ((Child.LastChild.ChildNodes[l].Name == infoNodes[0]) && (Child.LastChild.ChildNodes[l].HasChildNodes))
                             {                           //Ciclo que revisa cada nodo perteneciente a Categories
 
                                 for (int m = 0; m < Child.LastChild.ChildNodes[l].ChildNodes.Count; m++)
                                 {
-                                    if (Child.LastChild.ChildNodes[l].ChildNodes[m].Name != data05[0])
+                                    if (Child.LastChild.ChildNodes[l].ChildNodes[m].Name != categoryNode[0])
                                     { return -1; }
                                 }
                             }
