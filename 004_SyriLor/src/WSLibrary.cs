@@ -57,12 +57,12 @@ namespace SyriLor
         /// added, so DestinyPath must end with a path separator. An empty base64 string is not an
         /// error and reports success with NoRecipeImage.
         /// </summary>
-        private string AddImage(string imageData, int fileName, string DestinyPath)
+        private string AddImage(string imageData, int recipeId, string DestinyPath)
         {
             // Malformed base64 throws here, outside the try, so it reaches the caller instead of
             // becoming an ImageNotSaved response.
             byte[] PictureData = Convert.FromBase64String(imageData);
-            string imageName = DestinyPath + fileName.ToString() + ".PNG";
+            string imageName = DestinyPath + recipeId.ToString() + ".PNG";
             string returnVal;
 
             // Cambiado en la version RMS, para que no mande mensaje cuando no hay imagen.
@@ -264,7 +264,6 @@ namespace SyriLor
         /// </summary>
         public string GetKeyData(int UserId, out string NickName)
         {
-            string tempNickName;
             string queryString;
 
             queryString= "" +
@@ -279,8 +278,7 @@ namespace SyriLor
                 {
                     if (dr.FieldCount > 0)
                     {
-                        tempNickName = dr.GetString(0);
-                        NickName = tempNickName;
+                        NickName = dr.GetString(0);
                         return (WebServiceUtils.ResponseFormat(true, Resource.SyriLor.NickNameFounded, ""));
                     }
                 }
@@ -445,9 +443,6 @@ namespace SyriLor
 
         private string AddRecipeIngredients(int recipeId, string deviceId, int userId, IList<Ingredient> ingredients)
         {
-            IList<Ingredient> tempIngredientsList = new List<Ingredient>();
-            tempIngredientsList = ingredients;
-
             string name = "";
             string strQuantity = "";
             OleDbCommand cmd;
@@ -460,16 +455,16 @@ namespace SyriLor
                 try
                 {
                     cmd = conn.CreateCommand();
-                    for (i = 0; i < tempIngredientsList.Count; i++)
+                    for (i = 0; i < ingredients.Count; i++)
                     {
                         // A blank quantity is stored as a database null, as on the shared path. A
                         // null Quantity throws here and is reported as IngredientsNotSaved.
-                        if (tempIngredientsList[i].Quantity.Trim().Length == 0)
+                        if (ingredients[i].Quantity.Trim().Length == 0)
                             strQuantity = "NULL";                        
                         else
-                            strQuantity = tempIngredientsList[i].Quantity;
+                            strQuantity = ingredients[i].Quantity;
 
-                        name = tempIngredientsList[i].Name;
+                        name = ingredients[i].Name;
 
                         cmd.CommandText = "INSERT INTO " +
                             "RecipeIngredients(RecipeId,DeviceId,UserId,IngredientName,Quantity) " +
