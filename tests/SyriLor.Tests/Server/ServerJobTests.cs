@@ -48,7 +48,7 @@ namespace SyriLor.Tests.Server
                 EstCaloriesPerServing = "", Image = "", Language = "EN", Ingredients = ServerDb.Ingredients(), Categories = new List<string>() };
 
             Assert.Equal("True||" + Resource.SyriLor.RecipeShared + "|1", db.Library().ShareRecipeService(ana, ServerDb.ShareXml()));
-            Assert.Equal("True||" + Resource.SyriLor.RecipeShared + "|2", db.Library().ShareRecipeService(ana, RecipeFormater_1.WriteXML(other)));
+            Assert.Equal("True||" + Resource.SyriLor.RecipeShared + "|2", db.Library().ShareRecipeService(ana, RecipeFormater.WriteXML(other)));
             Assert.Equal("ana", db.Scalar("SELECT Nickname FROM SharedRecipes WHERE RecipeId = 1"));
             Assert.Equal(2, db.Scalar("SELECT COUNT(*) FROM SharedRecipeCategories WHERE RecipeId = 1"));
             Assert.Equal(2, db.Scalar("SELECT COUNT(*) FROM SharedRecipeIngredients WHERE RecipeId = 2"));
@@ -114,7 +114,7 @@ namespace SyriLor.Tests.Server
             reordered.DocumentElement.InsertBefore(reordered.DocumentElement.ChildNodes[3], reordered.DocumentElement.ChildNodes[2]);
 
             Assert.Equal((1, 1), (ShareRecipeUtils.ValidateXml(xml), ShareRecipeUtils.ValidateData(xml)));
-            Assert.Equal(1, ShareRecipeUtils.ValidateXml(RecipeFormater_1.WriteXML(new Recipe { Ingredients = ServerDb.Ingredients(), Categories = new List<string>() })));
+            Assert.Equal(1, ShareRecipeUtils.ValidateXml(RecipeFormater.WriteXML(new Recipe { Ingredients = ServerDb.Ingredients(), Categories = new List<string>() })));
             Assert.Equal(-1, ShareRecipeUtils.ValidateXml(reordered.OuterXml));
             Assert.Equal(-1, ShareRecipeUtils.ValidateXml("<Recipe/>"));
             Assert.Equal(-1, ShareRecipeUtils.ValidateData(ServerDb.ShareXml(name: "")));

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 
 namespace SyriLor {
-    public class RecipeFormater_1 {
+    public class RecipeFormater {
 
         //Constant Strings
         private const string RECIPE_ROOT = "Recipe";
